@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace HOI3_Editor
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // The editor's main form runs the message loop until it closes.
+            Application.Run(new HOI3Editor());
+        }
+    }
+}
