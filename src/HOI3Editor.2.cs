@@ -1218,7 +1218,7 @@ namespace HOI3_Editor
             this.dgvProvinces.Name = "dgvProvinces";
             this.dgvProvinces.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             this.dgvProvinces.RowHeadersVisible = false;
-            this.dgvProvinces.RowTemplate.Height = 15;
+            this.dgvProvinces.RowTemplate.Height = 19;
             this.dgvProvinces.Size = new System.Drawing.Size(657, 174);
             this.dgvProvinces.TabIndex = 0;
             this.dgvProvinces.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvProvinces_CellClick);

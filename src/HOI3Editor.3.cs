@@ -70,11 +70,11 @@ namespace HOI3_Editor
                 // New region nodes go under the last root node, and the files under them are added
                 // to Nodes[0]. This only matches when "The World" is the single root, which
                 // populate ensures by clearing the tree first.
-                trvprovinces.Nodes[trvprovinces.Nodes.Count - 1].Nodes.Add(directory.Remove(0, directory.LastIndexOf('\\') + 1));
+                trvprovinces.Nodes[trvprovinces.Nodes.Count - 1].Nodes.Add(directory.Remove(0, directory.LastIndexOf(Path.DirectorySeparatorChar) + 1));
                 foreach (string file in Directory.GetFiles(directory))
                 {
                     extractprovinceinfo(file);
-                    trvprovinces.Nodes[0].Nodes[trvprovinces.Nodes[0].Nodes.Count - 1].Nodes.Add(file.Remove(0, file.LastIndexOf('\\') + 1));
+                    trvprovinces.Nodes[0].Nodes[trvprovinces.Nodes[0].Nodes.Count - 1].Nodes.Add(file.Remove(0, file.LastIndexOf(Path.DirectorySeparatorChar) + 1));
                 }
             } 
         }
@@ -82,7 +82,7 @@ namespace HOI3_Editor
         {
             int DataGridCounter = dgvProvinces.Rows.Count;
             dgvProvinces.Rows.Add();
-            xtemp = path.Remove(0, path.LastIndexOf('\\') + 1);
+            xtemp = path.Remove(0, path.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
             // File names look like "123 - Name.txt" or "123.txt". The id is the text before the
             // first '-', and the name is the rest with spaces removed and the 4-character ".txt"
@@ -256,7 +256,7 @@ namespace HOI3_Editor
                     if (vtemp == 1) { break; }
                     foreach (string fil in Directory.GetFiles(di))
                     {
-                        if (fil == di + "\\" + xtemp)
+                        if (fil == di + Path.DirectorySeparatorChar + xtemp)
                         {
                             vtemp = getfilelength(fil);
 
@@ -681,7 +681,7 @@ namespace HOI3_Editor
                     // Country files are named "TAG - Name.txt". The tag before '-' fills all three
                     // combos. A file name without '-' makes IndexOf return -1, and Remove throws.
                     xtemp = file.Remove(file.IndexOf('-'));
-                    cmb[i].Items.Add(xtemp.Remove(0, xtemp.LastIndexOf('\\') + 1).Trim());
+                    cmb[i].Items.Add(xtemp.Remove(0, xtemp.LastIndexOf(Path.DirectorySeparatorChar) + 1).Trim());
                 }
             }
         }
@@ -823,7 +823,7 @@ namespace HOI3_Editor
         {
             foreach (string di in Directory.GetFiles(pathinfo.technology))
             {
-                xtemp = di.Remove(0, di.LastIndexOf('\\') + 1);
+                xtemp = di.Remove(0, di.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 // Tab names are the technology file names up to the first '.', with leading and
                 // trailing underscores trimmed. The tab change handler matches files back by
                 // Contains on that text.

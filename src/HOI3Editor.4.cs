@@ -300,8 +300,8 @@ namespace HOI3_Editor
             {
                 if (!temp.Contains("reb.txt"))
                 {
-                    lstleadercountries.Items.Add(temp.Remove(0, temp.LastIndexOf('\\') + 1).Trim(".txt".ToCharArray()));
-                    lstcountryministers.Items.Add(temp.Remove(0, temp.LastIndexOf('\\') + 1).Trim(".txt".ToCharArray()));//save time, just put it in here instead of making a new method
+                    lstleadercountries.Items.Add(temp.Remove(0, temp.LastIndexOf(Path.DirectorySeparatorChar) + 1).Trim(".txt".ToCharArray()));
+                    lstcountryministers.Items.Add(temp.Remove(0, temp.LastIndexOf(Path.DirectorySeparatorChar) + 1).Trim(".txt".ToCharArray()));//save time, just put it in here instead of making a new method
                 }
             }
         }

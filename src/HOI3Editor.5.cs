@@ -342,7 +342,7 @@ namespace HOI3_Editor
         {
             foreach (String pathString in System.IO.Directory.GetFiles(directorypaths[2] + "\\units"))
             {
-                xtemp = pathString.Remove(0, pathString.LastIndexOf('\\') + 1);
+                xtemp = pathString.Remove(0, pathString.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 xtemp = xtemp.Remove(xtemp.IndexOf('.'));
                 lstunits.Items.Add(xtemp);
             }

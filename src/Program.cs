@@ -11,6 +11,8 @@ namespace HOI3_Editor
         [STAThread]
         static void Main()
         {
+            // Visual styles have to be enabled before the first form is created or the controls
+            // keep the classic look.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // The editor's main form runs the message loop until it closes.
