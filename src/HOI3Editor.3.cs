@@ -85,14 +85,14 @@ namespace HOI3_Editor
             xtemp = path.Remove(0, path.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
             // File names look like "123 - Name.txt" or "123.txt". The id is the text before the
-            // first '-', and the name is the rest with spaces removed and the 4-character ".txt"
-            // dropped.
+            // first '-', and the name is the rest without the spaces around the dash and the
+            // 4-character ".txt" dropped.
             if (xtemp.Contains('-'))
             {
                 // int.Parse accepts the trailing space in "123 " because surrounding whitespace is
                 // allowed. A file name that doesn't start with a number throws here.
                 dgvProvinces.Rows[DataGridCounter].Cells[dgvprovinceid.Index].Value = int.Parse(xtemp.Remove(xtemp.IndexOf('-')).ToString());
-                xtemp = xtemp.Remove(0, xtemp.IndexOf('-') + 1).Replace(" ", "");
+                xtemp = xtemp.Remove(0, xtemp.IndexOf('-') + 1).Trim();
                 dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincename.Index].Value = xtemp.Remove(xtemp.Length - 4);
             }
             else
@@ -208,15 +208,18 @@ namespace HOI3_Editor
             }
             else if (trvprovinces.SelectedNode.Level == 2)
             {
-                clearprovincefield();
-                // FullPath includes the root text "The World", so this path only resolves if a
-                // folder of that name exists under the provinces folder.
-                vtemp = getfilelength(pathinfo.provinces + "\\" + trvprovinces.SelectedNode.FullPath.ToString());
-                txtloadedprovince.Text = pathinfo.provinces + "\\" + trvprovinces.SelectedNode.FullPath.ToString();
-                dgvprovincearray = new string[vtemp, 3];
-
-                sortfile(pathinfo.provinces + "\\" + trvprovinces.SelectedNode.FullPath.ToString(), ref dgvprovincearray);
-                fillprovincefields(dgvprovincearray, vtemp);
+                // The grid lists the province's region, and the province opens as a click on its
+                // row does.
+                int row = 0;
+                dgvProvinces.Rows.Clear();
+                foreach (string file in Directory.GetFiles(pathinfo.provinces + trvprovinces.SelectedNode.Parent.Text))
+                {
+                    extractprovinceinfo(file);
+                    if (file.EndsWith(Path.DirectorySeparatorChar + trvprovinces.SelectedNode.Text))
+                    { row = dgvProvinces.Rows.Count - 1; }
+                }
+                dgvProvinces.CurrentCell = dgvProvinces.Rows[row].Cells[0];
+                dgvProvinces_CellClick(sender, new DataGridViewCellEventArgs(0, row));
                 return;
             }
             else if (trvprovinces.SelectedNode.Level == 0)
@@ -239,9 +242,7 @@ namespace HOI3_Editor
             {
                 clearprovincefield();
                 xtemp = dgvProvinces.Rows[e.RowIndex].Cells[dgvprovinceid.Index].Value.ToString();
-                // The file name is rebuilt from the grid row as "id - Name.txt". Names were stored
-                // with spaces stripped, so a file whose name contained spaces won't be matched and
-                // nothing loads.
+                // The file name is rebuilt from the grid row as "id - Name.txt".
                 if (dgvProvinces.Rows[e.RowIndex].Cells[dgvprovincename.Index].Value.ToString() != "")
                 { xtemp = xtemp + " - " + dgvProvinces.Rows[e.RowIndex].Cells[dgvprovincename.Index].Value.ToString() + ".txt"; }
                 else { xtemp += ".txt"; }
@@ -526,9 +527,7 @@ namespace HOI3_Editor
                 arr[i, 1] = " " + str2;
                 arr[i, 2] = "0";
             }
-            // The loop stops at the old row count, so the last original row is not copied into the
-            // final slot of arr and stays null.
-            for (int i = start + 1; i < (array.Length / (array.Rank + 1)); i++)
+            for (int i = start + 1; i < (arr.Length / (arr.Rank + 1)); i++)
             {
                 for (int j = 0; j < array.Rank + 1; j++)
                 {
