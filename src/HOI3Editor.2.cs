@@ -9,10 +9,6 @@ namespace HOI3_Editor
 {
     public partial class HOI3Editor : Form
     {
-        /// <summary>
-        /// Designer-generated layout; several tabs share one handler, so grid events reach
-        /// unexpected methods.
-        /// </summary>
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -1405,7 +1401,6 @@ namespace HOI3_Editor
             this.dgvtechresearch.RowHeadersVisible = false;
             this.dgvtechresearch.Size = new System.Drawing.Size(317, 154);
             this.dgvtechresearch.TabIndex = 22;
-            this.dgvtechresearch.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvProvinces_CellClick);
             this.dgvtechresearch.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvtechresearch_CellEnter);
             // 
             // dgvreserachtechname

@@ -155,14 +155,14 @@ namespace HOI3_Editor
             }
         }
         /// <summary>
-        /// Returns 0 when nothing is selected, so callers then write into the first row.
+        /// Returns 0 when there is no current cell, so callers then write into the first row.
         /// </summary>
         private int findSelectedRow(DataGridView data)
         {
             int rowvalue = 0;
-            if (data.SelectedCells.Count > 0)//return the row index from the selected cell, i hope in the event there are no cells selected there is no case in which it returns stale data
+            if (data.CurrentCell != null)//the current cell's row: it has moved already when CellEnter runs, the selection may not have
             {
-                rowvalue = data.SelectedCells[0].OwningRow.Index;
+                rowvalue = data.CurrentCell.RowIndex;
             }
             return rowvalue;
         }
@@ -214,7 +214,7 @@ namespace HOI3_Editor
             TextBox[] savetext = { txtdifficulty, txtstartyear, txtfirstoffset, txtaddoffset };
 
             // The root key is rewritten first so a renamed tech keeps its "name =" form.
-            techarray[int.Parse(txttechstart.Text), 0] = txtselectedtech.Text + " =";
+            techarray[int.Parse(txttechstart.Text), 0] = txtselectedtech.Text.Trim() + " =";
             for (int loop = int.Parse(txttechstart.Text); loop < techarray.Length / 3; loop++)
             {
                 reader = techarray[loop, 0];
@@ -587,7 +587,7 @@ namespace HOI3_Editor
         }
         /// <summary>
         /// Truncates and rewrites the file. Each row is indented by its depth with tabs or spaces,
-        /// and rows with a null depth are skipped. Name values are re-quoted on every save, which
+        /// and rows with a null depth are skipped. Name values are quoted once on every save, which
         /// also changes the array passed in.
         /// </summary>
         private void saveData(string[,] array, string path, bool tabs)
@@ -611,7 +611,7 @@ namespace HOI3_Editor
                                     writer.Write(" ");
                             }
                             if (array[loop, 0] == "name =")
-                                array[loop, 1] = " " + '"' + array[loop, 1].Trim() + '"';//making sure that there are " after name = is nessary
+                                array[loop, 1] = " " + '"' + array[loop, 1].Trim().Trim('"') + '"';//making sure that there are " after name = is nessary
                             writer.Write(array[loop, 0]);
                             writer.WriteLine(array[loop, 1]);
                         }
@@ -644,8 +644,8 @@ namespace HOI3_Editor
             }
             for (int loop = start; loop < start + toadd.Length; loop++)//fill in middle elements
             {
-                temparray[loop, 0] = "add_trait = ";
-                temparray[loop, 1] = toadd[loop - start];
+                temparray[loop, 0] = "add_trait =";
+                temparray[loop, 1] = " " + toadd[loop - start];
                 temparray[loop, 2] = "1";
             }
             for (int loop = start + toadd.Length; loop < (temparray.Length / (temparray.Rank + 1)); loop++)//fill in remaining elements

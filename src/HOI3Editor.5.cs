@@ -325,7 +325,7 @@ namespace HOI3_Editor
                 newarray[i, 2] = spaces.ToString();
             }
 
-            for (int i = start + data.Rows.Count; i < (array.Length / (array.Rank + 1)); i++)
+            for (int i = start + data.Rows.Count; i < (newarray.Length / (newarray.Rank + 1)); i++)
             {
                 for (int f = 0; f < array.Rank + 1; f++)
                 {

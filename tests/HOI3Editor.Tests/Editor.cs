@@ -69,18 +69,46 @@ namespace HOI3Editor.Tests
             if (control is ToolStripItem)
                 ((ToolStripItem)control).PerformClick();
             else
+            {
+                Show((Control)control);
                 ((Button)control).PerformClick();
+            }
             Application.DoEvents();
         }
 
         /// <summary>
-        /// Moves the grid's current cell to the row, as a click on it does.
+        /// Brings up the tab page that holds the control, as a user does before using it: a button
+        /// clicks only while it shows, and a grid enters its current cell again when it comes up.
+        /// </summary>
+        void Show(Control control)
+        {
+            for (Control c = control; c.Parent != null; c = c.Parent)
+                if (c is TabPage)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Moves the grid's current cell to the row and raises CellClick, as a click on it does.
         /// </summary>
         public void Row(string grid, int row)
         {
             DataGridView dgv = Grid(grid);
+            Show(dgv);
             dgv.CurrentCell = dgv.Rows[row].Cells[0];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, row) });
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The lines from the one that starts a block to its closing line at the given indent.
+        /// </summary>
+        public string[] Block(string path, string first, string close)
+        {
+            string[] lines = Lines(path);
+            int start = Array.FindIndex(lines, l => System.Text.RegularExpressions.Regex.Replace(l, " +", " ") == first);
+            int end = Array.IndexOf(lines, close, start);
+            return lines.Skip(start).Take(end - start + 1).Select(l => System.Text.RegularExpressions.Regex.Replace(l.Trim(), " +", " ")).ToArray();
         }
 
         public int RowOf(string grid, int column, string value)

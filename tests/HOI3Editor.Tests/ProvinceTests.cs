@@ -19,9 +19,7 @@ namespace HOI3Editor.Tests
 
         static string[] PositionBlock(Editor editor, string id)
         {
-            string[] lines = editor.Lines("map/positions.txt");
-            int start = Array.IndexOf(lines, id + " = {");
-            return lines.Skip(start).Take(Array.IndexOf(lines, "}", start) - start + 1).Select(l => l.Trim()).ToArray();
+            return editor.Block("map/positions.txt", id + " = {", "}");
         }
 
         static void AssertBerlinOpen(Editor editor)

@@ -1,0 +1,49 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace HOI3Editor.Tests
+{
+    public class LeaderTests
+    {
+        const string File = "history/leaders/GER.txt";
+
+        [Fact]
+        public void CountryStatisticsAndLeaderSave()
+        {
+            using (Editor editor = new Editor())
+            {
+                ListBox countries = editor.List("lstleadercountries");
+                countries.SelectedItem = "GER";
+                Application.DoEvents();
+                Assert.Equal(new[] { "3", "1", "1", "1", "3", "0.80" }, new[] { "txtstatleadercount", "txtstatleaderland", "txtstatleadernaval", "txtstatleaderair", "txtstatleaderskill", "txtstatleaderloyalty" }.Select(t => editor.Text(t).Text));
+                string[] raeder = editor.Block(File, "1002 = {", "}");
+
+                editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1001"));
+                Assert.Equal(new[] { "Heinz Guderian", "1001", "4", "6", "1.00", "M1001" }, new[] { "txtleadername", "txtleaderid", "txtleaderskill", "txtleadermaxskill", "txtleaderloyalty", "txtleaderpicture" }.Select(t => editor.Text(t).Text));
+                Assert.True(editor.Get<RadioButton>("rdbland").Checked);
+                Assert.NotNull(editor.Get<PictureBox>("picleader").Image);
+                ListBox traits = editor.List("lstleadertraits");
+                Assert.Equal(new[] { "panzer_leader", "offensive_doctrine" }, traits.Items.Cast<string>());
+
+                editor.Text("txtleaderskill").Text = "5";
+                editor.Click("btmleadertraitadd");
+                editor.Combo("cmbleadertraits").SelectedItem = "superior_tactician";
+                editor.Click("btmleadersave");
+                Assert.Equal(new[] { "1001 = {", "name = \"Heinz Guderian\"", "country = GER", "type = land", "skill = 5", "max_skill = 6", "loyalty = 1.00",
+                    "picture = M1001", "add_trait = panzer_leader", "add_trait = offensive_doctrine", "add_trait = superior_tactician",
+                    "history = {", "1936.1.1 = { rank = 3 }", "}", "}" }, editor.Block(File, "1001 = {", "}"));
+                Assert.Equal("5", editor.Grid("dgvleaders").Rows[editor.RowOf("dgvleaders", 0, "1001")].Cells[5].Value);
+
+                editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1002"));
+                editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1001"));
+                traits.SelectedIndex = 0;
+                editor.Click("btmleadertraitminus");
+                editor.Click("btmleadersave");
+                Assert.Equal(new[] { "picture = M1001", "add_trait = offensive_doctrine", "add_trait = superior_tactician", "history = {" }, editor.Block(File, "1001 = {", "}").Skip(7).Take(4));
+                Assert.Equal(raeder, editor.Block(File, "1002 = {", "}"));
+                Assert.Equal("}", editor.Lines(File).Last());
+            }
+        }
+    }
+}
