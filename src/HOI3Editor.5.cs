@@ -506,7 +506,8 @@ namespace HOI3_Editor
         private void btmmap_Click(object sender, EventArgs e)
         {
             Map mapwindow = new Map();
-            Image img = Image.FromStream(File.OpenRead(pathinfo.map + "provinces.bmp"));
+            // A 32-bit copy: Mono's picture box draws nothing of the map's 24-bit bitmap.
+            Image img = new Bitmap(Image.FromStream(File.OpenRead(pathinfo.map + "provinces.bmp")));
             // Flips the bitmap so that it lines up with how Map works out the clicked province.
             img.RotateFlip(RotateFlipType.Rotate180FlipX);
             mapwindow.picmap.Image = img;

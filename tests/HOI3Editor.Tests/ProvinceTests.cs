@@ -122,7 +122,8 @@ namespace HOI3Editor.Tests
                         if (map == null)
                             return;
                         timer.Stop();
-                        Assert.Equal(64, map.picmap.Image.Width);
+                        Assert.Equal(new System.Drawing.Size(64, 48), map.picmap.Image.Size);
+                        Assert.Equal(System.Drawing.Imaging.PixelFormat.Format32bppArgb, map.picmap.Image.PixelFormat);
                         typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                             .Invoke(map.picmap, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 33, 38, 0) });
                     };
