@@ -238,12 +238,13 @@ namespace HOI3_Editor
                         break;
                     case "research_bonus_from =":
                         // Compares the current bonus rows with the count at load. Fewer rows
-                        // remove the surplus lines, equal counts overwrite them, and more rows
-                        // insert the extra lines after the key.
+                        // remove the surplus lines and overwrite the rest, equal counts overwrite
+                        // them, and more rows insert the extra lines after the key.
                         switch (dgvtechresearch.Rows.Count.CompareTo( int.Parse(txtintialbonus.Text)))
                         {
                             case -1:
                                 erasedata(ref techarray, loop+1, (int.Parse(txtintialbonus.Text) - dgvtechresearch.Rows.Count));
+                                samelinestodatagrid(ref techarray, dgvtechresearch, loop+1, dgvreserachtechname, dgvtechresearchbonus, 2);
                                 break;
                             case 0:
                                 samelinestodatagrid(ref techarray, dgvtechresearch, loop+1, dgvreserachtechname, dgvtechresearchbonus, 2);
@@ -559,7 +560,7 @@ namespace HOI3_Editor
                             lstleadertraits.Items.CopyTo(data, 0);
                             addtraitdata(ref leaderarray, (loop + 1), (lstleadertraits.Items.Count - int.Parse(txtinitialtraits.Text)), data);
                         }
-                        else if (lstleadertraits.Items.Count == int.Parse(txtinitialtraits.Text) && lstleadertraits.Items.Count > 0)//just overwrite existing data
+                        else if (lstleadertraits.Items.Count > 0)//overwrite existing data, what is left of it after an erase too
                         {
                             string[] data = new string[lstleadertraits.Items.Count];
                             lstleadertraits.Items.CopyTo(data, 0);

@@ -245,7 +245,7 @@ namespace HOI3_Editor
                     // The position lines follow the picture line, so they are rewritten starting
                     // from i + 1. The number of position lines loaded, held in txtministernumpos,
                     // decides whether lines are erased first, inserted, or overwritten one for
-                    // one.
+                    // one, which also follows an erase.
                     case "picture =":
                         if (dgvMinisterPositions.Rows.Count < Int32.Parse(txtministernumpos.Text))
                         {
@@ -255,7 +255,7 @@ namespace HOI3_Editor
                         {
                             addlinestodatagrid(ref ministerarray, dgvMinisterPositions, i + 1, dgvMinisterPositions.Rows.Count - Int32.Parse(txtministernumpos.Text), dgvMinisterPositionP, dgvMinisterPositionP2, 2, Int32.Parse(txtministernumpos.Text));
                         }
-                        if (dgvMinisterPositions.Rows.Count == Int32.Parse(txtministernumpos.Text))
+                        if (dgvMinisterPositions.Rows.Count <= Int32.Parse(txtministernumpos.Text))
                         {
                             samelinestodatagrid(ref ministerarray, dgvMinisterPositions, i + 1, dgvMinisterPositionP, dgvMinisterPositionP2, 2);
                         }

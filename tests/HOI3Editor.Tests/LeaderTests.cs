@@ -37,10 +37,10 @@ namespace HOI3Editor.Tests
 
                 editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1002"));
                 editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1001"));
-                traits.SelectedIndex = 0;
+                traits.SelectedIndex = 1;
                 editor.Click("btmleadertraitminus");
                 editor.Click("btmleadersave");
-                Assert.Equal(new[] { "picture = M1001", "add_trait = offensive_doctrine", "add_trait = superior_tactician", "history = {" }, editor.Block(File, "1001 = {", "}").Skip(7).Take(4));
+                Assert.Equal(new[] { "picture = M1001", "add_trait = panzer_leader", "add_trait = superior_tactician", "history = {" }, editor.Block(File, "1001 = {", "}").Skip(7).Take(4));
                 Assert.Equal(raeder, editor.Block(File, "1002 = {", "}"));
                 Assert.Equal("}", editor.Lines(File).Last());
             }

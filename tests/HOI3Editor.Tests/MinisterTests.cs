@@ -39,10 +39,10 @@ namespace HOI3Editor.Tests
                 editor.Row("dgvministers", 0);
                 editor.Row("dgvministers", 1);
                 Assert.Equal(3, positions.Rows.Count);
-                editor.Row("dgvMinisterPositions", 0);
+                editor.Row("dgvMinisterPositions", 1);
                 editor.Click("btmMinisterSubtract");
                 editor.Click("btmministersave");
-                Assert.Equal(new[] { "picture = M1102", "head_of_government = iron_fisted_brute", "foreign_minister = iron_fisted_brute", "start_date = 1934.8.1" },
+                Assert.Equal(new[] { "picture = M1102", "armament_minister = administrative_genius", "foreign_minister = iron_fisted_brute", "start_date = 1934.8.1" },
                     editor.Block(File, "\t1002 = {", "\t}").Skip(4).Take(4));
                 Assert.Equal(neurath, editor.Block(File, "\t1001 = {", "\t}"));
                 Assert.Equal("}", editor.Lines(File).Last());

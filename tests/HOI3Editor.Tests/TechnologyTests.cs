@@ -58,10 +58,10 @@ namespace HOI3Editor.Tests
                 OpenTech(editor, "smallarms_technology");
                 OpenTech(editor, "infantry_activation");
                 Assert.Equal(3, bonus.Rows.Count);
-                editor.Row("dgvtechresearch", 0);
+                editor.Row("dgvtechresearch", 1);
                 editor.Click("btmtechdelete");
                 editor.Click("btmtechsave");
-                Assert.Equal(new[] { "research_bonus_from = {", "armour_focus = 0.5", "naval_focus = 0.2", "}" }, editor.Block(File, "\tresearch_bonus_from = {", "\t}"));
+                Assert.Equal(new[] { "research_bonus_from = {", "infantry_focus = 0.7", "naval_focus = 0.2", "}" }, editor.Block(File, "\tresearch_bonus_from = {", "\t}"));
                 Assert.Equal(smallarms, editor.Block(File, "smallarms_technology = {", "}"));
             }
         }
