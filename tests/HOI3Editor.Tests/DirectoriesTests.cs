@@ -10,8 +10,6 @@ namespace HOI3Editor.Tests
 {
     public class DirectoriesTests
     {
-        const string Key = "HKEY_CURRENT_USER\\Software\\NorveDor\\HOI3Editor";
-
         /// <summary>
         /// Options > Directories, then fills the dialog and presses Apply once it is the active form.
         /// </summary>
@@ -47,12 +45,12 @@ namespace HOI3Editor.Tests
                 try
                 {
                     Apply(editor, editor.Game, mod, false);
-                    Assert.Equal(editor.Game, Registry.GetValue(Key, "Path", null));
-                    Assert.Equal("#" + mod, Registry.GetValue(Key, "ModPath", null));
+                    Assert.Equal(editor.Game, Registry.GetValue(Editor.Key, "Path", null));
+                    Assert.Equal("#" + mod, Registry.GetValue(Editor.Key, "ModPath", null));
                     Assert.StartsWith(editor.Game, HOI3_Editor.HOI3Editor.pathinfo.units);
 
                     Apply(editor, editor.Game, mod, true);
-                    Assert.Equal(mod, Registry.GetValue(Key, "ModPath", null));
+                    Assert.Equal(mod, Registry.GetValue(Editor.Key, "ModPath", null));
                     Assert.Equal(mod + "\\units\\", HOI3_Editor.HOI3Editor.pathinfo.units);
                     Assert.Equal(editor.Game + "\\common\\", HOI3_Editor.HOI3Editor.pathinfo.common);
                     Assert.Equal(editor.Game + "\\history\\provinces\\", HOI3_Editor.HOI3Editor.pathinfo.provinces);

@@ -17,7 +17,7 @@ namespace HOI3Editor.Tests
     /// </summary>
     public sealed class Editor : IDisposable
     {
-        const string Key = "HKEY_CURRENT_USER\\Software\\NorveDor\\HOI3Editor";
+        public const string Key = "HKEY_CURRENT_USER\\Software\\NorveDor\\HOI3Editor";
         public readonly string Game;
         public readonly HOI3_Editor.HOI3Editor Form;
 
@@ -33,7 +33,7 @@ namespace HOI3Editor.Tests
                 Click("loadDataToolStripMenuItem");
         }
 
-        public static string CopyGame()
+        static string CopyGame()
         {
             string stubs = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(stubs, "stubs", "hoi3")))
