@@ -65,7 +65,7 @@ namespace HOI3Editor.Tests
 
         public void Click(string name)
         {
-            object control = typeof(HOI3_Editor.HOI3Editor).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+            object control = Get<object>(name);
             if (control is ToolStripItem)
                 ((ToolStripItem)control).PerformClick();
             else
