@@ -406,7 +406,7 @@ namespace HOI3_Editor
         private void provincedefinition(string id)
         {
             TextBox[] txtbox = { txtred, txtgreen, txtblue, txtprovname };
-            using (FileStream fsread = File.OpenRead(directorypaths[2] + @"\map\definition.csv"))
+            using (FileStream fsread = File.OpenRead(pathinfo.map + "definition.csv"))
             {
                 using (StreamReader strread = new StreamReader(fsread, Encoding.Default))
                 {

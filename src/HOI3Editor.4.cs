@@ -296,7 +296,7 @@ namespace HOI3_Editor
         /// </summary>
         private void getleadercountryinitials()
         {
-            string[] arraytofill = Directory.GetFiles(directorypaths[2] +@"\history\leaders");
+            string[] arraytofill = Directory.GetFiles(pathinfo.leaders);
             foreach (string temp in arraytofill)
             {
                 if (!temp.Contains("reb.txt"))
@@ -322,9 +322,9 @@ namespace HOI3_Editor
         private void lstleadercountries_SelectedIndexChanged(object sender, EventArgs e)
         {
             clearleaders();
-            vtemp = getfilelength(directorypaths[2] + @"\history\leaders\" + lstleadercountries.SelectedItem.ToString() + ".txt");
+            vtemp = getfilelength(pathinfo.leaders + lstleadercountries.SelectedItem.ToString() + ".txt");
             leaderarray = new string[vtemp, 3];
-            sortfile(directorypaths[2] + @"\history\leaders\" + lstleadercountries.SelectedItem.ToString() + ".txt", ref leaderarray);
+            sortfile(pathinfo.leaders + lstleadercountries.SelectedItem.ToString() + ".txt", ref leaderarray);
             fillleaderfields(leaderarray);
         }
         /// <summary>
@@ -445,9 +445,9 @@ namespace HOI3_Editor
         /// </summary>
         private void getleadertraits()
         {
-            vtemp = getfilelength(directorypaths[2] + @"\common\traits.txt");
+            vtemp = getfilelength(pathinfo.common + "traits.txt");
             string[,] temparray = new string[vtemp, 3];
-            sortfile(directorypaths[2] + @"\common\traits.txt", ref temparray);
+            sortfile(pathinfo.common + "traits.txt", ref temparray);
             for (int loop = 0; loop < vtemp; loop++)
             {
                 reader = temparray[loop, 0];
@@ -571,7 +571,7 @@ namespace HOI3_Editor
                 if (leaderarray[loop, 1] == "\t}")//end of leaders, leaders file is alphabetized so i dont have to iterate through remaining data
                     break;
             }
-            saveData(leaderarray, directorypaths[2] + @"\history\leaders\" + lstleadercountries.SelectedItem.ToString() + ".txt", true);
+            saveData(leaderarray, pathinfo.leaders + lstleadercountries.SelectedItem.ToString() + ".txt", true);
             updateleaders();
         }
         private void updateleaders()
@@ -704,7 +704,7 @@ namespace HOI3_Editor
         private void lstcountryministers_SelectedIndexChanged(object sender, EventArgs e)
         {
             clearministers();
-            string[] temparray = Directory.GetFiles(directorypaths[2] + @"\history\countries");//find the right file to getthe minister data from
+            string[] temparray = Directory.GetFiles(pathinfo.countries);//find the right file to getthe minister data from
             foreach (string tempstring in temparray)
             {
                 if (tempstring.Contains(lstcountryministers.SelectedItem.ToString()))
@@ -712,10 +712,10 @@ namespace HOI3_Editor
                     xtemp = tempstring.Remove(0, (tempstring.IndexOf('-') + 1)).Trim();
                 }
             }
-            vtemp = getfilelength(directorypaths[2] + @"\common\countries\" + xtemp);
+            vtemp = getfilelength(pathinfo.ministers + xtemp);
             ministerarray = new string[vtemp, 3];
             txtministerfilename.Text = xtemp;//store the history file name in a text box for later reference when saveing
-            sortfile(directorypaths[2] + @"\common\countries\" + xtemp, ref ministerarray);//sort and fill it
+            sortfile(pathinfo.ministers + xtemp, ref ministerarray);//sort and fill it
             fillministerdata();
         }
         private void clearministers()

@@ -64,9 +64,9 @@ namespace HOI3_Editor
 
         private void getideologies()
         {
-            vtemp = getfilelength(directorypaths[2] + "\\common\\ideologies.txt");
+            vtemp = getfilelength(pathinfo.common + "ideologies.txt");
             String[,] ideologyarray = new String[vtemp,3];
-            sortfile(directorypaths[2] + "\\common\\ideologies.txt", ref ideologyarray);
+            sortfile(pathinfo.common + "ideologies.txt", ref ideologyarray);
 
             for (Int32 i = 0; i < vtemp; i++)
             {
@@ -94,9 +94,9 @@ namespace HOI3_Editor
 
         private void getministerperson()
         {
-            vtemp = getfilelength(directorypaths[2] + "\\common\\minister_types.txt");
+            vtemp = getfilelength(pathinfo.common + "minister_types.txt");
             String[,] ministerposarray = new String[vtemp, 3];
-            sortfile(directorypaths[2] + "\\common\\minister_types.txt", ref ministerposarray);
+            sortfile(pathinfo.common + "minister_types.txt", ref ministerposarray);
 
             for (Int32 i = 0; i < vtemp; i++)
             {
@@ -114,9 +114,9 @@ namespace HOI3_Editor
 
         private void getgovernmentpositions()
         {
-            vtemp = getfilelength(directorypaths[2] + "\\common\\government_positions.txt");
+            vtemp = getfilelength(pathinfo.common + "government_positions.txt");
             String[,] ministerposarray = new String[vtemp, 3];
-            sortfile(directorypaths[2] + "\\common\\government_positions.txt", ref ministerposarray);
+            sortfile(pathinfo.common + "government_positions.txt", ref ministerposarray);
 
             for (Int32 i = 0; i < vtemp; i++)
             {
@@ -270,7 +270,7 @@ namespace HOI3_Editor
 
             }
 
-            saveData(ministerarray, pathinfo.common+"countries\\"+txtministerfilename.Text, true);
+            saveData(ministerarray, pathinfo.ministers + txtministerfilename.Text, true);
             // Copies the edited fields back into the minister list row so that the grid matches
             // the saved file.
             updateministerdata();
@@ -340,7 +340,7 @@ namespace HOI3_Editor
 
         private void getUnits()
         {
-            foreach (String pathString in System.IO.Directory.GetFiles(directorypaths[2] + "\\units"))
+            foreach (String pathString in System.IO.Directory.GetFiles(pathinfo.units))
             {
                 xtemp = pathString.Remove(0, pathString.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 xtemp = xtemp.Remove(xtemp.IndexOf('.'));
@@ -363,9 +363,9 @@ namespace HOI3_Editor
         private void lstunits_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            vtemp = getfilelength(directorypaths[2] + "\\units\\" + lstunits.SelectedItem.ToString() + ".txt");
+            vtemp = getfilelength(pathinfo.units + lstunits.SelectedItem.ToString() + ".txt");
             unitarray = new String[vtemp, 3];
-            sortfile(directorypaths[2] + "\\units\\" + lstunits.SelectedItem.ToString() + ".txt", ref unitarray);
+            sortfile(pathinfo.units + lstunits.SelectedItem.ToString() + ".txt", ref unitarray);
 
             clearunitfields();
             // Until a type line is read, the key list holds only "", so no real key matches. This
@@ -458,7 +458,7 @@ namespace HOI3_Editor
 
             // File.Create truncates the file, so the whole parsed array is written back line by
             // line.
-            using (FileStream fs = File.Create(directorypaths[2]+"\\units\\" + lstunits.SelectedItem.ToString() + ".txt"))
+            using (FileStream fs = File.Create(pathinfo.units + lstunits.SelectedItem.ToString() + ".txt"))
             {
                 using (StreamWriter s = new StreamWriter(fs, Encoding.Default))
                 {

@@ -61,5 +61,42 @@ namespace HOI3Editor.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ModWithOnlyProvincesTakesEveryOtherFolderFromTheGame()
+        {
+            using (Editor editor = new Editor(false))
+            {
+                string mod = Path.Combine(Path.GetTempPath(), Path.GetFileName(editor.Game) + "mod");
+                Directory.CreateDirectory(Path.Combine(mod, "history", "provinces", "Baltic"));
+                File.Copy(Path.Combine(editor.Game, "history", "provinces", "Germany", "2 - Hamburg.txt"), Path.Combine(mod, "history", "provinces", "Baltic", "2 - Hamburg.txt"));
+                try
+                {
+                    Apply(editor, editor.Game, mod, true);
+                    editor.Click("loadDataToolStripMenuItem");
+                    TreeNode world = editor.Get<TreeView>("trvprovinces").Nodes[0];
+                    Assert.Equal(new[] { "Baltic" }, world.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Assert.Equal(new[] { "2 - Hamburg.txt" }, world.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Assert.Equal(1, editor.Grid("dgvProvinces").Rows.Count);
+                    editor.Get<TreeView>("trvprovinces").SelectedNode = world.Nodes[0].Nodes[0];
+                    Application.DoEvents();
+                    Assert.Equal("Hamburg", editor.Text("txtprovname").Text);
+
+                    Assert.Equal(new[] { "armour_tech", "infantry_tech" }, editor.Get<TabControl>("provincetab").TabPages.Cast<TabPage>().Select(t => t.Text).OrderBy(t => t));
+                    Assert.Equal(new[] { "FRA", "GER" }, editor.List("lstcountryministers").Items.Cast<string>().OrderBy(t => t));
+                    Assert.Equal(new[] { "destroyer", "infantry_brigade", "interceptor" }, editor.List("lstunits").Items.Cast<string>().OrderBy(t => t));
+                    editor.List("lstleadercountries").SelectedItem = "GER";
+                    Application.DoEvents();
+                    editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1001"));
+                    editor.Text("txtleaderskill").Text = "5";
+                    editor.Click("btmleadersave");
+                    Assert.Contains("skill = 5", editor.Block("history/leaders/GER.txt", "1001 = {", "}"));
+                }
+                finally
+                {
+                    Directory.Delete(mod, true);
+                }
+            }
+        }
     }
 }
