@@ -80,7 +80,7 @@ namespace HOI3_Editor
                                     while (techarray[tempdouble, 1] != "\t}" && techarray[tempdouble, 1] != "\t}" && techarray[tempdouble, 1] != "    }" && techarray[tempdouble, 1] != "\t} \t")
                                     {
                                         tempdouble = tempdouble + 1;
-                                        dgvtechresearch.Rows.Add(techarray[tempdouble, 0].Trim('='), techarray[tempdouble, 1].Trim());
+                                        dgvtechresearch.Rows.Add(techarray[tempdouble, 0].Trim('=').Trim(), techarray[tempdouble, 1].Trim());
                                     }
                                     // Selecting the first cell lets findSelectedRow pick row 0
                                     // when the bonus controls are first edited.
