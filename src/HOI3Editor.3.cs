@@ -657,6 +657,7 @@ namespace HOI3_Editor
             saveprovincefile();
             saveprovincepositions();
             updateprovincedata();
+            dgvProvinces_CellClick(sender, new DataGridViewCellEventArgs(0, findSelectedRow(dgvProvinces)));//open it again so the field flags match the file written
         }
         private void updateprovincedata()
         {

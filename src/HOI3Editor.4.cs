@@ -270,6 +270,7 @@ namespace HOI3_Editor
                     break;
                 }
             }
+            lsttech_SelectedIndexChanged(sender, e);//open it again so the start row and bonus count match the lines written
         }
         private void btmtechdelete_Click(object sender, EventArgs e)
         {
@@ -573,6 +574,10 @@ namespace HOI3_Editor
             }
             saveData(leaderarray, pathinfo.leaders + lstleadercountries.SelectedItem.ToString() + ".txt", true);
             updateleaders();
+            int row = findSelectedRow(dgvleaders);
+            lstleadercountries_SelectedIndexChanged(sender, e);//reload the country so line numbers and the trait count match the file written
+            dgvleaders.CurrentCell = dgvleaders.Rows[row].Cells[dgvleadersid.Index];
+            dgvleaders_CellEnter(sender, new DataGridViewCellEventArgs(dgvleadersid.Index, row));
         }
         private void updateleaders()
         {

@@ -274,6 +274,10 @@ namespace HOI3_Editor
             // Copies the edited fields back into the minister list row so that the grid matches
             // the saved file.
             updateministerdata();
+            int row = findSelectedRow(dgvministers);
+            lstcountryministers_SelectedIndexChanged(sender, e);//reload the country so line numbers and the position count match the file written
+            dgvministers.CurrentCell = dgvministers.Rows[row].Cells[dgvministerid.Index];
+            dgvministers_CellClick(sender, new DataGridViewCellEventArgs(dgvministerid.Index, row));
         }
         private void updateministerdata()
         {

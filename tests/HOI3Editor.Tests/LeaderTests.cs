@@ -35,12 +35,26 @@ namespace HOI3Editor.Tests
                     "history = {", "1936.1.1 = { rank = 3 }", "}", "}" }, editor.Block(File, "1001 = {", "}"));
                 Assert.Equal("5", editor.Grid("dgvleaders").Rows[editor.RowOf("dgvleaders", 0, "1001")].Cells[5].Value);
 
+                // A second Save counts the traits the first one wrote, and the next leader of the file is found where it went.
+                editor.Click("btmleadertraitadd");
+                editor.Combo("cmbleadertraits").SelectedItem = "defensive_doctrine";
+                editor.Click("btmleadersave");
+                string[] guderian = editor.Block(File, "1001 = {", "}");
+                Assert.Equal(new[] { "picture = M1001", "add_trait = panzer_leader", "add_trait = offensive_doctrine", "add_trait = superior_tactician",
+                    "add_trait = defensive_doctrine", "history = {", "1936.1.1 = { rank = 3 }", "}", "}" }, guderian.Skip(7));
+                editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1002"));
+                editor.Text("txtleaderskill").Text = "4";
+                editor.Click("btmleadersave");
+                raeder[4] = "skill = 4";
+                Assert.Equal(raeder, editor.Block(File, "1002 = {", "}"));
+                Assert.Equal(guderian, editor.Block(File, "1001 = {", "}"));
+
                 editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1002"));
                 editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1001"));
                 traits.SelectedIndex = 1;
                 editor.Click("btmleadertraitminus");
                 editor.Click("btmleadersave");
-                Assert.Equal(new[] { "picture = M1001", "add_trait = panzer_leader", "add_trait = superior_tactician", "history = {" }, editor.Block(File, "1001 = {", "}").Skip(7).Take(4));
+                Assert.Equal(new[] { "picture = M1001", "add_trait = panzer_leader", "add_trait = superior_tactician", "add_trait = defensive_doctrine", "history = {" }, editor.Block(File, "1001 = {", "}").Skip(7).Take(5));
                 Assert.Equal(raeder, editor.Block(File, "1002 = {", "}"));
                 Assert.Equal("}", editor.Lines(File).Last());
             }

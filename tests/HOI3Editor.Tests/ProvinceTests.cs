@@ -106,6 +106,15 @@ namespace HOI3Editor.Tests
                 DataGridViewRow row = editor.Grid("dgvProvinces").Rows[editor.RowOf("dgvProvinces", 0, "1")];
                 Assert.Equal("FRA", row.Cells[2].Value);
                 Assert.Equal("9", row.Cells[3].Value);
+
+                // The second Save knows the naval base line the first one added and the anti-air line it removed.
+                editor.Text("txtnavalbase").Text = "5";
+                editor.Text("txtAA").Text = "1";
+                editor.Click("btmsaveprovince");
+                Assert.Equal(new[] {
+                    "owner = FRA", "controller = GER", "add_core = GER", "points = 10", "industry = 9", "anti_air = 1", "infra = 9",
+                    "air_base = 4", "naval_base = 5", "metal = 5.00", "energy = 12.00", "rare_materials = 1.00", "crude_oil = 0.00",
+                    "manpower = 4", "leadership = 1.00", "1939.9.1 = {", "\tcontroller = GER", "}" }, editor.Lines(BerlinFile));
             }
         }
 

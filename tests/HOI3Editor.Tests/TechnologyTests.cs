@@ -55,13 +55,22 @@ namespace HOI3Editor.Tests
                 // The bonus grid's clicks leave the Provinces tab alone.
                 Assert.Equal("", editor.Text("txtloadedprovince").Text);
 
+                // A second Save counts the rows the first one wrote, and the names keep one space.
+                editor.Click("btmtechadd");
+                editor.Row("dgvtechresearch", 3);
+                editor.Text("txtresearchbonus").Text = "0.1";
+                editor.Click("btmtechsave");
+                Assert.Equal(new[] { "\t\tinfantry_focus = 0.7", "\t\tarmour_focus = 0.5", "\t\tnaval_focus = 0.2", "\t\tarmour_focus = 0.1", "\t}" },
+                    editor.Lines(File).SkipWhile(l => l != "\tresearch_bonus_from = {").Skip(1).Take(5));
+                Assert.Equal(smallarms, editor.Block(File, "smallarms_technology = {", "}"));
+
                 OpenTech(editor, "smallarms_technology");
                 OpenTech(editor, "infantry_activation");
-                Assert.Equal(3, bonus.Rows.Count);
+                Assert.Equal(4, bonus.Rows.Count);
                 editor.Row("dgvtechresearch", 1);
                 editor.Click("btmtechdelete");
                 editor.Click("btmtechsave");
-                Assert.Equal(new[] { "research_bonus_from = {", "infantry_focus = 0.7", "naval_focus = 0.2", "}" }, editor.Block(File, "\tresearch_bonus_from = {", "\t}"));
+                Assert.Equal(new[] { "research_bonus_from = {", "infantry_focus = 0.7", "naval_focus = 0.2", "armour_focus = 0.1", "}" }, editor.Block(File, "\tresearch_bonus_from = {", "\t}"));
                 Assert.Equal(smallarms, editor.Block(File, "smallarms_technology = {", "}"));
             }
         }
