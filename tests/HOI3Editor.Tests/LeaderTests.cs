@@ -40,8 +40,9 @@ namespace HOI3Editor.Tests
                 editor.Combo("cmbleadertraits").SelectedItem = "defensive_doctrine";
                 editor.Click("btmleadersave");
                 string[] guderian = editor.Block(File, "1001 = {", "}");
-                Assert.Equal(new[] { "picture = M1001", "add_trait = panzer_leader", "add_trait = offensive_doctrine", "add_trait = superior_tactician",
-                    "add_trait = defensive_doctrine", "history = {", "1936.1.1 = { rank = 3 }", "}", "}" }, guderian.Skip(7));
+                Assert.Equal(new[] { "1001 = {", "name = \"Heinz Guderian\"", "country = GER", "type = land", "skill = 5", "max_skill = 6", "loyalty = 1.00",
+                    "picture = M1001", "add_trait = panzer_leader", "add_trait = offensive_doctrine", "add_trait = superior_tactician",
+                    "add_trait = defensive_doctrine", "history = {", "1936.1.1 = { rank = 3 }", "}", "}" }, guderian);
                 editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1002"));
                 editor.Text("txtleaderskill").Text = "4";
                 editor.Click("btmleadersave");

@@ -44,8 +44,8 @@ namespace HOI3Editor.Tests
                 AddPosition(editor, "armament_minister", "iron_fisted_brute");
                 editor.Click("btmministersave");
                 string[] neurath = editor.Block(File, "\t1001 = {", "\t}");
-                Assert.Equal(new[] { "picture = M1101", "foreign_minister = iron_fisted_brute", "head_of_state = administrative_genius",
-                    "armament_minister = iron_fisted_brute", "start_date = 1932.1.1", "}" }, neurath.Skip(4));
+                Assert.Equal(new[] { "1001 = {", "name = \"Konstantin von Neurath\"", "ideology = national_socialist", "loyalty = 0.95", "picture = M1101",
+                    "foreign_minister = iron_fisted_brute", "head_of_state = administrative_genius", "armament_minister = iron_fisted_brute", "start_date = 1932.1.1", "}" }, neurath);
                 editor.Row("dgvministers", 1);
                 editor.Text("txtministerloyalty").Text = "0.75";
                 editor.Click("btmministersave");

@@ -60,8 +60,10 @@ namespace HOI3Editor.Tests
                 editor.Row("dgvtechresearch", 3);
                 editor.Text("txtresearchbonus").Text = "0.1";
                 editor.Click("btmtechsave");
-                Assert.Equal(new[] { "\t\tinfantry_focus = 0.7", "\t\tarmour_focus = 0.5", "\t\tnaval_focus = 0.2", "\t\tarmour_focus = 0.1", "\t}" },
-                    editor.Lines(File).SkipWhile(l => l != "\tresearch_bonus_from = {").Skip(1).Take(5));
+                Assert.Equal(new[] { "infantry_activation = {", "\tallow = {", "\t\tyear = 1930", "\t}", "\tfolder = infantry_folder", "\tresearch_bonus_from = {",
+                    "\t\tinfantry_focus = 0.7", "\t\tarmour_focus = 0.5", "\t\tnaval_focus = 0.2", "\t\tarmour_focus = 0.1", "\t}", "\ton_completion = infantry_focus",
+                    "\tdifficulty = 6", "\tstart_year = 1936", "\tfirst_offset = 1936", "\tadditional_offset = 1", "}" },
+                    editor.Lines(File).SkipWhile(l => l != "infantry_activation = {").Take(17));
                 Assert.Equal(smallarms, editor.Block(File, "smallarms_technology = {", "}"));
 
                 OpenTech(editor, "smallarms_technology");
