@@ -573,23 +573,10 @@ namespace HOI3_Editor
                     break;
             }
             saveData(leaderarray, pathinfo.leaders + lstleadercountries.SelectedItem.ToString() + ".txt", true);
-            updateleaders();
             int row = findSelectedRow(dgvleaders);
-            lstleadercountries_SelectedIndexChanged(sender, e);//reload the country so line numbers and the trait count match the file written
+            lstleadercountries_SelectedIndexChanged(sender, e);//reload the country so the grid, line numbers and trait count match the file written
             dgvleaders.CurrentCell = dgvleaders.Rows[row].Cells[dgvleadersid.Index];
             dgvleaders_CellEnter(sender, new DataGridViewCellEventArgs(dgvleadersid.Index, row));
-        }
-        private void updateleaders()
-        {
-            vtemp = findSelectedRow(dgvleaders);
-            dgvleaders.Rows[vtemp].Cells[dgvleadersid.Index].Value = txtleaderid.Text;
-            dgvleaders.Rows[vtemp].Cells[dgvleadersname.Index].Value = txtleadername.Text;
-            xtemp = checkleadertype();
-            dgvleaders.Rows[vtemp].Cells[dgvleaderstype.Index].Value = xtemp;
-            dgvleaders.Rows[vtemp].Cells[dgvleadersskill.Index].Value = txtleaderskill.Text;
-            dgvleaders.Rows[vtemp].Cells[dgvleadersmax.Index].Value = txtleadermaxskill.Text;
-            dgvleaders.Rows[vtemp].Cells[dgvleadersloyalty.Index].Value = txtleaderloyalty.Text;
-            dgvleaders.Rows[vtemp].Cells[dgvleaderspicture.Index].Value = txtleaderpicture.Text;
         }
         /// <summary>
         /// Truncates and rewrites the file. Each row is indented by its depth with tabs or spaces,

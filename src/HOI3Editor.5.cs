@@ -271,22 +271,10 @@ namespace HOI3_Editor
             }
 
             saveData(ministerarray, pathinfo.ministers + txtministerfilename.Text, true);
-            // Copies the edited fields back into the minister list row so that the grid matches
-            // the saved file.
-            updateministerdata();
             int row = findSelectedRow(dgvministers);
-            lstcountryministers_SelectedIndexChanged(sender, e);//reload the country so line numbers and the position count match the file written
+            lstcountryministers_SelectedIndexChanged(sender, e);//reload the country so the grid, line numbers and position count match the file written
             dgvministers.CurrentCell = dgvministers.Rows[row].Cells[dgvministerid.Index];
             dgvministers_CellClick(sender, new DataGridViewCellEventArgs(dgvministerid.Index, row));
-        }
-        private void updateministerdata()
-        {
-            vtemp = findSelectedRow(dgvministers);
-            dgvministers.Rows[vtemp].Cells[dgvministerid.Index].Value = txtministerid.Text;
-            dgvministers.Rows[vtemp].Cells[dgvministername.Index].Value = txtministername.Text;
-            dgvministers.Rows[vtemp].Cells[dgvministerideology.Index].Value = cmbministerideology.SelectedItem.ToString();
-            dgvministers.Rows[vtemp].Cells[dgvministersstart.Index].Value = txtministerstartdate.Text;
-            dgvministers.Rows[vtemp].Cells[dgvminsterpicture.Index].Value =txtministerpic.Text;
         }
 
         /// <summary>
