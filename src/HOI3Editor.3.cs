@@ -353,7 +353,9 @@ namespace HOI3_Editor
                                     txtlandfortposx, txtlandfortposy, txtantiairposx, txtantiairposy, txtradarposx, txtradarposy, txtnuclearposx, txtnuclearposy,
                                     txttextrotation, txttextscale};
 
-            // positionarray is n rows by 3 columns, so Length / 3 is the row count.
+            // positionarray is n rows by 3 columns, so Length / 3 is the row count. A province
+            // without a block leaves saveprovincepositions nothing to scan.
+            lineNumberProvincePosition = positionarray.Length / 3;
             for (int pos = 0; pos < positionarray.Length / 3; pos++)
             {
                 reader = positionarray[pos, 0];
@@ -582,10 +584,16 @@ namespace HOI3_Editor
                     }
                 }
                 // vtemp steps through filetype once per row, capped at the last index. A field
-                // that was missing is added when its turn lines up, inserted three rows below the
-                // current row.
+                // that was missing is added once, when its turn lines up, inserted three rows below
+                // the current row but not past the file's end or into its first dated block.
                 if (provincebool[vtemp] == false && txtbox[vtemp].Text != "")
-                { addline(ref dgvprovincearray, (i + 3), filetype[vtemp], txtbox[vtemp].Text); }
+                {
+                    int at = Math.Min(i + 3, dgvprovincearray.Length / 3);
+                    for (int row = 0; row < at; row++)
+                    { if (dgvprovincearray[row, 1].Trim().StartsWith("{")) { at = row; } }
+                    addline(ref dgvprovincearray, at, filetype[vtemp], txtbox[vtemp].Text);
+                    provincebool[vtemp] = true;
+                }
                 if (vtemp < (filetype.Length - 1))
                 { vtemp++; }
                 //only saves controller and owners no ones with prefixes
@@ -644,7 +652,7 @@ namespace HOI3_Editor
 
                 // The block ends on a row with an empty key and "}" as its value. Scanning starts
                 // from the row saved in provincepositions, so that method must have run for this
-                // province first.
+                // province first; for a province without a block it starts past the end.
                 if (positionarray[pos, 1] == "}" && positionarray[pos, 0].Length == 0)
                 {
                     break;

@@ -119,6 +119,36 @@ namespace HOI3Editor.Tests
         }
 
         [Fact]
+        public void SaveAddsAFieldTheFileLacksOnceAboveItsDatedBlock()
+        {
+            using (Editor editor = new Editor())
+            {
+                TreeView tree = editor.Get<TreeView>("trvprovinces");
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "Germany").Nodes.Cast<TreeNode>().First(n => n.Text == "2 - Hamburg.txt");
+                editor.Text("txtleadership").Text = "1.00";
+                editor.Click("btmsaveprovince");
+                Assert.Equal(new[] { "manpower = 2", "leadership = 1.00", "1939.9.1 = {", "\tcontroller = GER", "}" },
+                    editor.Lines("history/provinces/Germany/2 - Hamburg.txt").Skip(11));
+            }
+        }
+
+        [Fact]
+        public void SavingAProvinceWithoutPositionsLeavesTheOthersAlone()
+        {
+            using (Editor editor = new Editor(false))
+            {
+                string positions = Path.Combine(editor.Game, "map", "positions.txt");
+                File.WriteAllLines(positions, File.ReadAllLines(positions).TakeWhile(l => l != "4 = {"));
+                editor.Click("loadDataToolStripMenuItem");
+                OpenFromGrid(editor, "1");
+                string[] berlin = PositionBlock(editor, "1");
+                OpenFromGrid(editor, "4");
+                editor.Click("btmsaveprovince");
+                Assert.Equal(berlin, PositionBlock(editor, "1"));
+            }
+        }
+
+        [Fact]
         public void MapClickSelectsTheNearestProvince()
         {
             using (Editor editor = new Editor())
