@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
@@ -121,16 +122,16 @@ namespace HOI3_Editor
                         dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincesowner.Index].Value = array[x, 1].Trim();
                         break;
                     case "metal =":
-                        dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincemetal.Index].Value = decimal.Parse(array[x, 1]);
+                        dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincemetal.Index].Value = decimal.Parse(array[x, 1], CultureInfo.InvariantCulture);
                         break;
                     case "energy =":
-                        dgvProvinces.Rows[DataGridCounter].Cells[dgvprovinceenergy.Index].Value = decimal.Parse(array[x, 1]);
+                        dgvProvinces.Rows[DataGridCounter].Cells[dgvprovinceenergy.Index].Value = decimal.Parse(array[x, 1], CultureInfo.InvariantCulture);
                         break;
                     case "rare_materials =":
-                        dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincerare.Index].Value = decimal.Parse(array[x, 1]);
+                        dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincerare.Index].Value = decimal.Parse(array[x, 1], CultureInfo.InvariantCulture);
                         break;
                     case "crude_oil =":
-                        dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincesoil.Index].Value = decimal.Parse(array[x, 1]);
+                        dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincesoil.Index].Value = decimal.Parse(array[x, 1], CultureInfo.InvariantCulture);
                         break;
                     case "industry =":
                         dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincesic.Index].Value = int.Parse(array[x, 1]);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -372,13 +373,13 @@ namespace HOI3_Editor
                                 break;
                             case "skill =":
                                 dgvleaders.Rows[dgvleaders.Rows.Count - 1].Cells[dgvleadersskill.Index].Value = array[l, 1].Trim();
-                                skillaverage = skillaverage + decimal.Parse(array[l, 1].Trim().ToString());
+                                skillaverage = skillaverage + decimal.Parse(array[l, 1].Trim().ToString(), CultureInfo.InvariantCulture);
                                 break;
                             case "max_skill =":
                                 dgvleaders.Rows[dgvleaders.Rows.Count - 1].Cells[dgvleadersmax.Index].Value = array[l, 1].Trim();
                                 break;
                             case "loyalty =":
-                                loyaltyaverage = loyaltyaverage + decimal.Parse(array[l, 1].Trim().ToString());
+                                loyaltyaverage = loyaltyaverage + decimal.Parse(array[l, 1].Trim().ToString(), CultureInfo.InvariantCulture);
                                 dgvleaders.Rows[dgvleaders.Rows.Count - 1].Cells[dgvleadersloyalty.Index].Value = array[l, 1].Trim();
                                 break;
                             case "picture =":

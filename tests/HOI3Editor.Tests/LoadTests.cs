@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,6 +43,28 @@ namespace HOI3Editor.Tests
                 Assert.Equal(new[] { "administrative_genius", "iron_fisted_brute" }, Items(editor.Combo("cmbministerperson")));
                 Assert.Equal(new[] { "armament_minister", "foreign_minister", "head_of_government", "head_of_state" }, Items(editor.Combo("cmbministerpositions")));
                 Assert.Equal(4, HOI3_Editor.HOI3Editor.positionarray.Cast<string>().Count(s => s == "text_position="));
+            }
+        }
+
+        [Fact]
+        public void ResourcesAndLeaderAveragesReadAlikeUnderACommaLocale()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (Editor editor = new Editor())
+                {
+                    DataGridViewRow berlin = editor.Grid("dgvProvinces").Rows[editor.RowOf("dgvProvinces", 0, "1")];
+                    Assert.Equal(new object[] { 5.00m, 12.00m, 1.00m, 0.00m }, berlin.Cells.Cast<DataGridViewCell>().Skip(4).Select(c => c.Value));
+                    editor.List("lstleadercountries").SelectedItem = "GER";
+                    Application.DoEvents();
+                    Assert.Equal(0.80m.ToString(), editor.Text("txtstatleaderloyalty").Text);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
     }
