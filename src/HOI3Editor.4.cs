@@ -391,9 +391,12 @@ namespace HOI3_Editor
                 }
             }
             txtstatleadercount.Text = dgvleaders.Rows.Count.ToString();//filling leader statistiics + averaging data
-            // With no leaders this divides a decimal by zero and throws DivideByZeroException.
-            txtstatleaderskill.Text = (skillaverage / dgvleaders.Rows.Count).ToString();
-            txtstatleaderloyalty.Text = (loyaltyaverage / dgvleaders.Rows.Count).ToString();
+            // With no leaders the averages keep the "0" clearleaders put there.
+            if (dgvleaders.Rows.Count > 0)
+            {
+                txtstatleaderskill.Text = (skillaverage / dgvleaders.Rows.Count).ToString();
+                txtstatleaderloyalty.Text = (loyaltyaverage / dgvleaders.Rows.Count).ToString();
+            }
         }
         private void dgvleaders_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
@@ -401,14 +404,14 @@ namespace HOI3_Editor
             {
                 lstleadertraits.Items.Clear();
                 cmbleadertraits.SelectedIndex = -1;
-                picturebox(picleader, @"\pictures\portraits\" + dgvleaders.Rows[e.RowIndex].Cells[dgvleaderspicture.Index].Value.ToString() + ".tga");//fill fields with infos
-                txtleaderid.Text = dgvleaders.Rows[e.RowIndex].Cells[dgvleadersid.Index].Value.ToString();
-                txtleadername.Text = dgvleaders.Rows[e.RowIndex].Cells[dgvleadersname.Index].Value.ToString();
-                txtleaderskill.Text = dgvleaders.Rows[e.RowIndex].Cells[dgvleadersskill.Index].Value.ToString();
-                txtleadermaxskill.Text = dgvleaders.Rows[e.RowIndex].Cells[dgvleadersmax.Index].Value.ToString();
-                txtleaderloyalty.Text = dgvleaders.Rows[e.RowIndex].Cells[dgvleadersloyalty.Index].Value.ToString();
-                txtleaderpicture.Text = dgvleaders.Rows[e.RowIndex].Cells[dgvleaderspicture.Index].Value.ToString();
-                switch (dgvleaders.Rows[e.RowIndex].Cells[dgvleaderstype.Index].Value.ToString())
+                picturebox(picleader, @"\pictures\portraits\" + Convert.ToString(dgvleaders.Rows[e.RowIndex].Cells[dgvleaderspicture.Index].Value) + ".tga");//fill fields with infos
+                txtleaderid.Text = Convert.ToString(dgvleaders.Rows[e.RowIndex].Cells[dgvleadersid.Index].Value);
+                txtleadername.Text = Convert.ToString(dgvleaders.Rows[e.RowIndex].Cells[dgvleadersname.Index].Value);
+                txtleaderskill.Text = Convert.ToString(dgvleaders.Rows[e.RowIndex].Cells[dgvleadersskill.Index].Value);
+                txtleadermaxskill.Text = Convert.ToString(dgvleaders.Rows[e.RowIndex].Cells[dgvleadersmax.Index].Value);
+                txtleaderloyalty.Text = Convert.ToString(dgvleaders.Rows[e.RowIndex].Cells[dgvleadersloyalty.Index].Value);
+                txtleaderpicture.Text = Convert.ToString(dgvleaders.Rows[e.RowIndex].Cells[dgvleaderspicture.Index].Value);
+                switch (Convert.ToString(dgvleaders.Rows[e.RowIndex].Cells[dgvleaderstype.Index].Value))
                 {
                     case "air":
                         rdbair.Checked = true;
@@ -497,7 +500,8 @@ namespace HOI3_Editor
         }
         private void btmleadertraitminus_Click(object sender, EventArgs e)
         {
-            // Throws when no trait is selected (index -1).
+            if (lstleadertraits.SelectedIndex == -1)//no trait selected, none to remove
+                return;
             lstleadertraits.Items.RemoveAt(lstleadertraits.SelectedIndex);
             if (lstleadertraits.Items.Count == 0)
                 cmbleadertraits.Enabled = false;
@@ -506,7 +510,7 @@ namespace HOI3_Editor
         }
         private void cmbleadertraits_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmbleadertraits.SelectedItem != null)
+            if (cmbleadertraits.SelectedItem != null && lstleadertraits.SelectedIndex != -1)
                 lstleadertraits.Items[lstleadertraits.SelectedIndex] = cmbleadertraits.SelectedItem.ToString();
         }
         /// <summary>

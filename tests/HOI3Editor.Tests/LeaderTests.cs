@@ -60,5 +60,34 @@ namespace HOI3Editor.Tests
                 Assert.Equal("}", editor.Lines(File).Last());
             }
         }
+
+        [Fact]
+        public void EmptyFileTraitlessLeaderAndLeaderWithoutPicture()
+        {
+            using (Editor editor = new Editor(false))
+            {
+                System.IO.File.WriteAllText(System.IO.Path.Combine(editor.Game, "history", "leaders", "ITA.txt"), "");
+                System.IO.File.AppendAllText(System.IO.Path.Combine(editor.Game, File), "1004 = {\n\tname = \"Karl Weber\"\n\tcountry = GER\n\ttype = land\n\tskill = 1\n\tmax_skill = 2\n\tloyalty = 1.00\n\thistory = {\n\t\t1936.1.1 = { rank = 1 }\n\t}\n}\n");
+                editor.Click("loadDataToolStripMenuItem");
+                ListBox countries = editor.List("lstleadercountries");
+                countries.SelectedItem = "ITA";
+                Application.DoEvents();
+                Assert.Equal(new[] { "0", "0", "0" }, new[] { "txtstatleadercount", "txtstatleaderskill", "txtstatleaderloyalty" }.Select(t => editor.Text(t).Text));
+
+                countries.SelectedItem = "GER";
+                Application.DoEvents();
+                editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1002"));
+                editor.Click("btmleadertraitminus");
+                editor.Combo("cmbleadertraits").SelectedItem = "panzer_leader";
+                Assert.Empty(editor.List("lstleadertraits").Items);
+
+                editor.Row("dgvleaders", editor.RowOf("dgvleaders", 0, "1004"));
+                Assert.Equal(new[] { "Karl Weber", "1004", "1", "" }, new[] { "txtleadername", "txtleaderid", "txtleaderskill", "txtleaderpicture" }.Select(t => editor.Text(t).Text));
+                editor.Text("txtleaderskill").Text = "2";
+                editor.Click("btmleadersave");
+                Assert.Equal(new[] { "1004 = {", "name = \"Karl Weber\"", "country = GER", "type = land", "skill = 2", "max_skill = 2", "loyalty = 1.00",
+                    "history = {", "1936.1.1 = { rank = 1 }", "}", "}" }, editor.Block(File, "1004 = {", "}"));
+            }
+        }
     }
 }
