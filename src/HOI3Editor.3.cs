@@ -834,8 +834,8 @@ namespace HOI3_Editor
             {
                 xtemp = di.Remove(0, di.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 // Tab names are the technology file names up to the first '.', with leading and
-                // trailing underscores trimmed. The tab change handler matches files back by
-                // Contains on that text.
+                // trailing underscores trimmed. The tab change handler and the tech save match
+                // files back by cutting their names the same way.
                 xtemp = xtemp.Remove(xtemp.IndexOf('.'));
                 xtemp = xtemp.Trim('_');
                 provincetab.TabPages.Add(xtemp);
@@ -851,9 +851,8 @@ namespace HOI3_Editor
             {
                 foreach (string di in Directory.GetFiles(pathinfo.technology))
                 {
-                    // A substring match, so a tab whose name appears inside another file name
-                    // picks whichever file Directory.GetFiles lists first.
-                    if(di.Contains(tc.SelectedTab.Text))
+                    // The file whose name gives the tab's caption as techtabs cuts it.
+                    if(Path.GetFileName(di).Remove(Path.GetFileName(di).IndexOf('.')).Trim('_') == tc.SelectedTab.Text)
                     {
                         vtemp = getfilelength(di);
                         techarray = new string[vtemp,3];

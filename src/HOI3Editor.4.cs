@@ -259,12 +259,11 @@ namespace HOI3_Editor
                 if (techarray[loop, 1] == "}" || techarray[loop, 1] == "}\t")
                     break;
             }
-            // The file written is the first technology file whose path contains the selected tab's
-            // caption.
+            // The file written is the technology file whose name gives the selected tab's caption.
             string[] filelist = Directory.GetFiles(pathinfo.technology);
             foreach (string temp in filelist)
             {
-                if (temp.Contains(provincetab.SelectedTab.Text))
+                if (Path.GetFileName(temp).Remove(Path.GetFileName(temp).IndexOf('.')).Trim('_') == provincetab.SelectedTab.Text)
                 {
                     saveData(techarray, temp, true);
                     lsttech.Items[lsttech.SelectedIndex] = txtselectedtech.Text;
