@@ -20,13 +20,13 @@ namespace HOI3_Editor
                 cmbministerperson.Enabled = true;
                 cmbministerpositions.Enabled = true;
 
-                picturebox(picminister, "\\pictures\\portraits\\" + dgvministers.Rows[e.RowIndex].Cells[dgvminsterpicture.Index].Value.ToString() + ".tga");
-                txtministername.Text = dgvministers.Rows[e.RowIndex].Cells[dgvministername.Index].Value.ToString();
-                txtministerid.Text = dgvministers.Rows[e.RowIndex].Cells[dgvministerid.Index].Value.ToString();
-                cmbministerideology.SelectedIndex = cmbministerideology.Items.IndexOf(dgvministers.Rows[e.RowIndex].Cells[dgvministerideology.Index].Value.ToString());
-                txtministerloyalty.Text = dgvministers.Rows[e.RowIndex].Cells[dgvministerloyalty.Index].Value.ToString();
-                txtministerpic.Text = dgvministers.Rows[e.RowIndex].Cells[dgvminsterpicture.Index].Value.ToString();
-                txtministerstartdate.Text = dgvministers.Rows[e.RowIndex].Cells[dgvministersstart.Index].Value.ToString();
+                picturebox(picminister, "\\pictures\\portraits\\" + Convert.ToString(dgvministers.Rows[e.RowIndex].Cells[dgvminsterpicture.Index].Value) + ".tga");
+                txtministername.Text = Convert.ToString(dgvministers.Rows[e.RowIndex].Cells[dgvministername.Index].Value);
+                txtministerid.Text = Convert.ToString(dgvministers.Rows[e.RowIndex].Cells[dgvministerid.Index].Value);
+                cmbministerideology.SelectedIndex = cmbministerideology.Items.IndexOf(Convert.ToString(dgvministers.Rows[e.RowIndex].Cells[dgvministerideology.Index].Value));
+                txtministerloyalty.Text = Convert.ToString(dgvministers.Rows[e.RowIndex].Cells[dgvministerloyalty.Index].Value);
+                txtministerpic.Text = Convert.ToString(dgvministers.Rows[e.RowIndex].Cells[dgvminsterpicture.Index].Value);
+                txtministerstartdate.Text = Convert.ToString(dgvministers.Rows[e.RowIndex].Cells[dgvministersstart.Index].Value);
 
 
                 // Scans the parsed file from this minister's first line (stored in the hidden
