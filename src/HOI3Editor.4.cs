@@ -185,7 +185,9 @@ namespace HOI3_Editor
             { 
                 m_bmp.MakeTransparent(Color.FromArgb(0, 255, 0)); 
             }
+            Image old = picty.Image;
             picty.Image = m_bmp;
+            if (old != null) { old.Dispose(); }//the picture it replaces is no longer shown
         }
         private void dgvtechresearch_CellEnter(object sender, DataGridViewCellEventArgs e)
         {

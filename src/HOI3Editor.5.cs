@@ -498,11 +498,18 @@ namespace HOI3_Editor
         private void btmmap_Click(object sender, EventArgs e)
         {
             Map mapwindow = new Map();
-            // A 32-bit copy: Mono's picture box draws nothing of the map's 24-bit bitmap.
-            Image img = new Bitmap(Image.FromStream(File.OpenRead(pathinfo.map + "provinces.bmp")));
+            // A 32-bit copy: Mono's picture box draws nothing of the map's 24-bit bitmap. The
+            // file and its first image are let go once copied.
+            Image img;
+            using (Stream file = File.OpenRead(pathinfo.map + "provinces.bmp"))
+            using (Image read = Image.FromStream(file))
+            { img = new Bitmap(read); }
             // Flips the bitmap so that it lines up with how Map works out the clicked province.
             img.RotateFlip(RotateFlipType.Rotate180FlipX);
             mapwindow.picmap.Image = img;
+            // The dialog and its map are let go when it closes.
+            using (mapwindow)
+            using (img)
             if (mapwindow.ShowDialog() == DialogResult.OK)
             {
                 for (int i = 0; i < dgvProvinces.Rows.Count; i++)
