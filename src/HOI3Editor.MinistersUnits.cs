@@ -210,7 +210,7 @@ namespace HOI3_Editor
         private void btmministersave_Click(object sender, EventArgs e)
         {
             String[] array = new String[3] { "loyalty =", "picture =", "start_date =" };
-            TextBox[] secondmidarray = new TextBox[3] { txtministerloyalty, txtministerpic, txtministerstartdate };
+            TextBox[] textboxfields = new TextBox[3] { txtministerloyalty, txtministerpic, txtministerstartdate };
 
 
             // Rewrites the minister's opening line as "<id> =", which keeps the id in step with
@@ -222,14 +222,14 @@ namespace HOI3_Editor
                 reader = ministerarray[i, 0];
 
                 // The loyalty, picture and start_date values are copied from the text box at the
-                // same index in secondmidarray, so the two arrays must stay aligned.
+                // same index in textboxfields, so the two arrays must stay aligned.
                 if (array.Contains(reader))
                 {
                     for (int f = 0; f < array.Length; f++)
                     {
                         if (reader == array[f])
                         {
-                            ministerarray[i, 1] = " " + secondmidarray[f].Text;
+                            ministerarray[i, 1] = " " + textboxfields[f].Text;
                         }
                     }
 
@@ -361,9 +361,9 @@ namespace HOI3_Editor
 
             clearunitfields();
             // Until a type line is read, the key list holds only "", so no real key matches. This
-            // keeps unitarray3 unused while it is still null.
+            // keeps textarray unused while it is still null.
             String[] array = { "" };
-            TextBox[] unitarray3 = null;
+            TextBox[] textarray = null;
 
             picturebox(picsprite, "mapitems\\counters\\" + lstunits.SelectedItem.ToString() + ".dds");
             picturebox(picunitmodel, "models\\" + lstunits.SelectedItem.ToString() + "_0.tga");
@@ -379,15 +379,15 @@ namespace HOI3_Editor
                     switch (unitarray[i, 1].Trim())
                     {
                         case "land":
-                            unitarrays("Land", out array, out unitarray3);
+                            unitarrays("Land", out array, out textarray);
                             txtunittype.Text = "Land";
                             break;
                         case "naval":
-                            unitarrays("Naval", out array, out unitarray3);
+                            unitarrays("Naval", out array, out textarray);
                             txtunittype.Text = "Naval";
                             break;
                         case "air":
-                            unitarrays("Air", out array, out unitarray3);
+                            unitarrays("Air", out array, out textarray);
                             txtunittype.Text = "Air";
                             break;
                     }
@@ -404,7 +404,7 @@ namespace HOI3_Editor
                         {
                             // Key and text box arrays come from unitarrays with matching order, so
                             // index f links a key to its box.
-                            unitarray3[f].Text = unitarray[i, 1].Trim();
+                            textarray[f].Text = unitarray[i, 1].Trim();
                             break;
                         }
                     }

@@ -774,7 +774,7 @@ namespace HOI3_Editor
         private static void determinemod()
         { if (!directorypaths[1].Contains('#')) { modification = true; directorypaths[2] = directorypaths[1].Trim('#'); } else { modification = false; directorypaths[2] = directorypaths[0]; } }
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
-        { AboutBox ABOUT = new AboutBox(); ABOUT.Show(); }
+        { AboutBox about = new AboutBox(); about.Show(); }
         private void directoriesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
@@ -830,9 +830,9 @@ namespace HOI3_Editor
         }
         private void techtabs()
         {
-            foreach (string di in Directory.GetFiles(pathinfo.technology))
+            foreach (string file in Directory.GetFiles(pathinfo.technology))
             {
-                xtemp = di.Remove(0, di.LastIndexOf(Path.DirectorySeparatorChar) + 1);
+                xtemp = file.Remove(0, file.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 // Tab names are the technology file names up to the first '.', with leading and
                 // trailing underscores trimmed. The tab change handler and the tech save match
                 // files back by cutting their names the same way.
@@ -849,14 +849,14 @@ namespace HOI3_Editor
             TabControl tc = (TabControl)sender;
             if (tc.TabPages.Count > 0)
             {
-                foreach (string di in Directory.GetFiles(pathinfo.technology))
+                foreach (string file in Directory.GetFiles(pathinfo.technology))
                 {
                     // The file whose name gives the tab's caption as techtabs cuts it.
-                    if(Path.GetFileName(di).Remove(Path.GetFileName(di).IndexOf('.')).Trim('_') == tc.SelectedTab.Text)
+                    if(Path.GetFileName(file).Remove(Path.GetFileName(file).IndexOf('.')).Trim('_') == tc.SelectedTab.Text)
                     {
-                        vtemp = getfilelength(di);
+                        vtemp = getfilelength(file);
                         techarray = new string[vtemp,3];
-                        sortfile(di, ref techarray);
+                        sortfile(file, ref techarray);
                         sorttechnology(ref techarray);
                         break;   
                     }

@@ -20,10 +20,10 @@ namespace HOI3_Editor
         /// </summary>
         private void sorttechnology(ref string[,] array)
         {
-            for (int tempint = 0; tempint < vtemp; tempint++)//load all technologies
+            for (int line = 0; line < vtemp; line++)//load all technologies
             {
-                reader = array[tempint, 0];
-                if (reader.Contains('=') && array[tempint, 2] == "0")
+                reader = array[line, 0];
+                if (reader.Contains('=') && array[line, 2] == "0")
                 {
                     lsttech.Items.Add(reader.Trim('='));
                 }
@@ -51,26 +51,26 @@ namespace HOI3_Editor
                 txtselectedtech.Text = lsttech.SelectedItem.ToString();
                 // Each row holds key, value and depth, so Length / 3 is the row count; for example
                 // 300 cells give 100 lines.
-                for (int tempdouble = 0; tempdouble < techarray.Length / 3; tempdouble++)
+                for (int line = 0; line < techarray.Length / 3; line++)
                 {
-                    reader = techarray[tempdouble, 0];
-                    if (reader == lsttech.SelectedItem.ToString() + "=" && techarray[tempdouble, 2] == "0")//load all the data from the techarray to the corrisponding texboxes and what not
+                    reader = techarray[line, 0];
+                    if (reader == lsttech.SelectedItem.ToString() + "=" && techarray[line, 2] == "0")//load all the data from the techarray to the corrisponding texboxes and what not
                     {
                         picturebox(pictech, @"\pictures\tech\" + lsttech.SelectedItem.ToString().Trim() + ".tga");
-                        txttechstart.Text = tempdouble.ToString();//store info to ajust for new lines
+                        txttechstart.Text = line.ToString();//store info to ajust for new lines
                         // The cursor is moved forward before the key test, so the root line itself
                         // is never matched against the cases below.
-                        while (techarray[tempdouble, 1] != "}" && techarray[tempdouble, 1] != "}\t")
+                        while (techarray[line, 1] != "}" && techarray[line, 1] != "}\t")
                         {
-                            tempdouble = tempdouble + 1;
-                            switch (techarray[tempdouble, 0])
+                            line = line + 1;
+                            switch (techarray[line, 0])
                             {
                                 #region
                                 case "on_completion =":
-                                    cmboncompletion.SelectedIndex = cmboncompletion.Items.IndexOf(techarray[tempdouble, 1].Trim());
+                                    cmboncompletion.SelectedIndex = cmboncompletion.Items.IndexOf(techarray[line, 1].Trim());
                                     break;
                                 case "difficulty =":
-                                    txtdifficulty.Text = techarray[tempdouble, 1].Trim();
+                                    txtdifficulty.Text = techarray[line, 1].Trim();
                                     break;
                                 case "research_bonus_from =":
                                     cmbtechresearch.Enabled = true;
@@ -78,10 +78,10 @@ namespace HOI3_Editor
                                     // Consumes the nested bonus lines up to the closing brace, so
                                     // the closing line is added too, which is why the last grid
                                     // row is removed afterwards.
-                                    while (techarray[tempdouble, 1] != "\t}" && techarray[tempdouble, 1] != "\t}" && techarray[tempdouble, 1] != "    }" && techarray[tempdouble, 1] != "\t} \t")
+                                    while (techarray[line, 1] != "\t}" && techarray[line, 1] != "\t}" && techarray[line, 1] != "    }" && techarray[line, 1] != "\t} \t")
                                     {
-                                        tempdouble = tempdouble + 1;
-                                        dgvtechresearch.Rows.Add(techarray[tempdouble, 0].Trim('=').Trim(), techarray[tempdouble, 1].Trim());
+                                        line = line + 1;
+                                        dgvtechresearch.Rows.Add(techarray[line, 0].Trim('=').Trim(), techarray[line, 1].Trim());
                                     }
                                     // Selecting the first cell lets findSelectedRow pick row 0
                                     // when the bonus controls are first edited.
@@ -89,20 +89,20 @@ namespace HOI3_Editor
                                     dgvtechresearch.Rows.RemoveAt(dgvtechresearch.Rows.Count - 1);//remove the last row, it always adds one extra due to a blank new line
                                     break;
                                 case "start_year =":
-                                    txtstartyear.Text = techarray[tempdouble, 1].Trim();
+                                    txtstartyear.Text = techarray[line, 1].Trim();
                                     break;
                                 case "first_offset =":
-                                    txtfirstoffset.Text = techarray[tempdouble, 1].Trim();
+                                    txtfirstoffset.Text = techarray[line, 1].Trim();
                                     if (txtfirstoffset.Text.Contains('#'))//clear out comments, but not really
-                                        txtfirstoffset.Text = txtfirstoffset.Text.Remove(techarray[tempdouble, 1].IndexOf('#') - 2);//delete comments
+                                        txtfirstoffset.Text = txtfirstoffset.Text.Remove(techarray[line, 1].IndexOf('#') - 2);//delete comments
                                     break;
                                 case "additional_offset =":
-                                    txtaddoffset.Text = techarray[tempdouble, 1].Trim();
+                                    txtaddoffset.Text = techarray[line, 1].Trim();
                                     if (txtaddoffset.Text.Contains('#'))//clear out comments, but not really
-                                        txtaddoffset.Text = techarray[tempdouble, 1].Trim().Remove(techarray[tempdouble, 1].IndexOf('#') - 2);
+                                        txtaddoffset.Text = techarray[line, 1].Trim().Remove(techarray[line, 1].IndexOf('#') - 2);
                                     break;
                                 case "folder =":
-                                    cmbfolder.SelectedIndex = cmbfolder.Items.IndexOf(techarray[tempdouble, 1].Trim());//normal selection by items property will iterate through any given indicies
+                                    cmbfolder.SelectedIndex = cmbfolder.Items.IndexOf(techarray[line, 1].Trim());//normal selection by items property will iterate through any given indicies
                                     break;
                                 #endregion
                                 default:
@@ -685,9 +685,9 @@ namespace HOI3_Editor
             array = new string[temparray.Length / (temparray.Rank + 1), temparray.Rank + 1];
             for (int loop = 0; loop < (temparray.Length / (temparray.Rank + 1)); loop++)
             {
-                for (int hepler = 0; hepler < array.Rank + 1; hepler++)
+                for (int helper = 0; helper < array.Rank + 1; helper++)
                 {
-                    array[loop, hepler] = temparray[loop, hepler];
+                    array[loop, helper] = temparray[loop, helper];
                 }
             }
         }
@@ -702,12 +702,11 @@ namespace HOI3_Editor
         private void lstcountryministers_SelectedIndexChanged(object sender, EventArgs e)
         {
             clearministers();
-            string[] temparray = Directory.GetFiles(pathinfo.countries);//find the right file to getthe minister data from
-            foreach (string tempstring in temparray)
+            foreach (string file in Directory.GetFiles(pathinfo.countries))//find the right file to getthe minister data from
             {
-                if (tempstring.Contains(lstcountryministers.SelectedItem.ToString()))
+                if (file.Contains(lstcountryministers.SelectedItem.ToString()))
                 {
-                    xtemp = tempstring.Remove(0, (tempstring.IndexOf('-') + 1)).Trim();
+                    xtemp = file.Remove(0, (file.IndexOf('-') + 1)).Trim();
                 }
             }
             vtemp = getfilelength(pathinfo.ministers + xtemp);

@@ -45,7 +45,7 @@ namespace HOI3_Editor
 		private System.Windows.Forms.Button btmtechdelete;
 		private System.Windows.Forms.Button btmtechadd;
 		/// <summary>
-		/// Grid whose two columns, name and bonus, are declared at 45 and 46.
+		/// Grid whose two columns, name and bonus, are declared below it.
 		/// </summary>
 		private System.Windows.Forms.DataGridView dgvtechresearch;
 		private System.Windows.Forms.PictureBox picresearchbonus;
@@ -97,7 +97,7 @@ namespace HOI3_Editor
 		private System.Windows.Forms.GroupBox gpbleadertraits;
 		private System.Windows.Forms.GroupBox gpbministerpositions;
 		/// <summary>
-		/// Grid of minister positions with the two text columns declared at 92 and 93.
+		/// Grid of minister positions with the two text columns declared below it.
 		/// </summary>
 		private System.Windows.Forms.DataGridView dgvMinisterPositions;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dgvMinisterPositionP;
@@ -268,7 +268,7 @@ namespace HOI3_Editor
 		private System.Windows.Forms.Label lblmetal;
 		private System.Windows.Forms.TextBox txtmetal;
 		/// <summary>
-		/// Province overview grid. Its columns, declared at 261 to 268, are id, name, owner, IC,
+		/// Province overview grid. Its columns, declared below it, are id, name, owner, IC,
 		/// metal, energy, rare and oil, in that order of declaration.
 		/// </summary>
 		private System.Windows.Forms.DataGridView dgvProvinces;
