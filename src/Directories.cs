@@ -45,13 +45,13 @@ namespace HOI3_Editor
         private void btmroot_Click(object sender, EventArgs e)
         {
             if (folderBrowser.ShowDialog() == DialogResult.OK)
-                this.txtHOI3root.Text = folderBrowser.SelectedPath.ToString();
+                this.txtHOI3root.Text = folderBrowser.SelectedPath;
         }
 
         private void btmmodroot_Click(object sender, EventArgs e)
         {
             if (folderBrowser.ShowDialog() == DialogResult.OK)
-                this.txtmodroot.Text = folderBrowser.SelectedPath.ToString();
+                this.txtmodroot.Text = folderBrowser.SelectedPath;
         }
 
         /// <summary>

@@ -73,9 +73,8 @@ namespace HOI3_Editor
                 reader = ideologyarray[i, 0];
                 if (reader.Contains('='))
                 {
-                    // "\t".Length.ToString() is "1", so this keeps only keys at depth 1, the
-                    // ideology names inside their group blocks.
-                    if (ideologyarray[i, 2] == "\t".Length.ToString())
+                    // Depth "1" marks the ideology names inside their group blocks.
+                    if (ideologyarray[i, 2] == "1")
                     {
                         // A key counts as an ideology only when the next line is "color ="; this
                         // relies on i + 1 staying inside the array, so the file must not end on
@@ -324,9 +323,6 @@ namespace HOI3_Editor
                     newarray[i, f] = array[i - data.Rows.Count + originalvalue, f];
                 }
             }
-            // The first allocation is replaced at once; array simply ends up pointing at newarray
-            // through ref.
-            array = new string[newarray.Length / (newarray.Rank + 1), newarray.Rank + 1];
             array = newarray;
         }
 

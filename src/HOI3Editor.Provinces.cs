@@ -92,7 +92,7 @@ namespace HOI3_Editor
             {
                 // int.Parse accepts the trailing space in "123 " because surrounding whitespace is
                 // allowed. A file name that doesn't start with a number throws here.
-                dgvProvinces.Rows[DataGridCounter].Cells[dgvprovinceid.Index].Value = int.Parse(xtemp.Remove(xtemp.IndexOf('-')).ToString());
+                dgvProvinces.Rows[DataGridCounter].Cells[dgvprovinceid.Index].Value = int.Parse(xtemp.Remove(xtemp.IndexOf('-')));
                 xtemp = xtemp.Remove(0, xtemp.IndexOf('-') + 1).Trim();
                 dgvProvinces.Rows[DataGridCounter].Cells[dgvprovincename.Index].Value = xtemp.Remove(xtemp.Length - 4);
             }
@@ -262,7 +262,7 @@ namespace HOI3_Editor
                         {
                             vtemp = getfilelength(fil);
 
-                            txtloadedprovince.Text = fil.ToString();
+                            txtloadedprovince.Text = fil;
                             dgvprovincearray = new string[vtemp, 3];
                             sortfile(fil, ref dgvprovincearray);
                             // Definition and position lookups happen before the fields are filled.
@@ -462,15 +462,15 @@ namespace HOI3_Editor
                         //this is so if the owner is set in a place with a prefix like VIC = culls
                         // the form wont go all crazy
                         if (array[j, 2] != "0") { break; }
-                        cmbowner.Text = array[j, 1].Trim().ToString();
+                        cmbowner.Text = array[j, 1].Trim();
                         break;
                     case "controller =":
                         if (array[j, 2] != "0") { break; }
-                        cmbcontroller.Text = array[j, 1].Trim().ToString();
+                        cmbcontroller.Text = array[j, 1].Trim();
                         break;
                     case "add_core =":
                         if (array[j, 2] != "0") { break; }
-                        cmbcore.Text = array[j, 1].Trim().ToString();
+                        cmbcore.Text = array[j, 1].Trim();
                         break;
                     case "points =":
                         txtvictorypoints.Text = array[j, 1].Trim();
@@ -537,9 +537,6 @@ namespace HOI3_Editor
                     arr[i, j] = array[i - 1 , j];
                 }
             }
-            // The allocated array is replaced straight away by arr, so only the second assignment
-            // matters to the caller.
-            array = new string [  arr.Length / (arr.Rank+1), arr.Rank + 1];
             array = arr;
         }
         private void saveprovincefile()
@@ -786,7 +783,7 @@ namespace HOI3_Editor
                 { checkdirectory(); }
             }
             catch (Exception ex)
-            { MessageBox.Show(ex.Message.ToString() + ex.StackTrace.ToString()); }
+            { MessageBox.Show(ex.Message + ex.StackTrace); }
         }
         private void techmodifiers()
         {

@@ -78,7 +78,7 @@ namespace HOI3_Editor
                                     // Consumes the nested bonus lines up to the closing brace, so
                                     // the closing line is added too, which is why the last grid
                                     // row is removed afterwards.
-                                    while (techarray[line, 1] != "\t}" && techarray[line, 1] != "\t}" && techarray[line, 1] != "    }" && techarray[line, 1] != "\t} \t")
+                                    while (techarray[line, 1] != "\t}" && techarray[line, 1] != "    }" && techarray[line, 1] != "\t} \t")
                                     {
                                         line = line + 1;
                                         dgvtechresearch.Rows.Add(techarray[line, 0].Trim('=').Trim(), techarray[line, 1].Trim());
@@ -344,7 +344,7 @@ namespace HOI3_Editor
                 if (array[l, 2] == "0" && reader.Length > 0)//checks that its only the root level and removes trailing white spaces lines that is the length of one
                 {
                     // The root key must parse as an integer id or int.Parse throws here.
-                    dgvleaders.Rows.Add(int.Parse(reader.Trim('=').Trim().ToString()), l);//new leader adds its id and line number
+                    dgvleaders.Rows.Add(int.Parse(reader.Trim('=').Trim()), l);//new leader adds its id and line number
                     while (array[l, 1] != "\t}")
                     {
                         l = l + 1;
@@ -374,13 +374,13 @@ namespace HOI3_Editor
                                 break;
                             case "skill =":
                                 dgvleaders.Rows[dgvleaders.Rows.Count - 1].Cells[dgvleadersskill.Index].Value = array[l, 1].Trim();
-                                skillaverage = skillaverage + decimal.Parse(array[l, 1].Trim().ToString(), CultureInfo.InvariantCulture);
+                                skillaverage = skillaverage + decimal.Parse(array[l, 1].Trim(), CultureInfo.InvariantCulture);
                                 break;
                             case "max_skill =":
                                 dgvleaders.Rows[dgvleaders.Rows.Count - 1].Cells[dgvleadersmax.Index].Value = array[l, 1].Trim();
                                 break;
                             case "loyalty =":
-                                loyaltyaverage = loyaltyaverage + decimal.Parse(array[l, 1].Trim().ToString(), CultureInfo.InvariantCulture);
+                                loyaltyaverage = loyaltyaverage + decimal.Parse(array[l, 1].Trim(), CultureInfo.InvariantCulture);
                                 dgvleaders.Rows[dgvleaders.Rows.Count - 1].Cells[dgvleadersloyalty.Index].Value = array[l, 1].Trim();
                                 break;
                             case "picture =":
@@ -657,8 +657,7 @@ namespace HOI3_Editor
                     temparray[loop, helper] = array[loop - toadd.Length + int.Parse(txtinitialtraits.Text), helper];
                 }
             }
-            array = new string[temparray.Length / (temparray.Rank + 1), temparray.Rank + 1];//resize the array
-            array = temparray;
+            array = temparray;//the resized array
         }
         /// <summary>
         /// Drops howmuchtoerase rows at start and shifts the rest up. For example 10 rows, start 4,
@@ -730,12 +729,12 @@ namespace HOI3_Editor
                 reader = ministerarray[loop, 0];
                 if (reader == "ministers =")
                 {
-                    for (loop = loop; loop < ministerarray.Length / 3; loop++)
+                    for (; loop < ministerarray.Length / 3; loop++)
                     {
-                        // Comparing with "\t".Length as text means the depth must be exactly "1".
-                        if (ministerarray[loop, 2] == "\t".Length.ToString())
+                        // The depth must be exactly "1".
+                        if (ministerarray[loop, 2] == "1")
                         {
-                            vtemp = int.Parse(ministerarray[loop, 0].Trim('=').Trim().ToString());
+                            vtemp = int.Parse(ministerarray[loop, 0].Trim('=').Trim());
                             dgvministers.Rows.Add(vtemp, "");
                             dgvministers.Rows[dgvministers.Rows.Count - 1].Cells[dgvministerlinenum.Index].Value = loop;
                             while (ministerarray[loop, 1] != "\t}")
