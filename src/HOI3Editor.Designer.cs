@@ -144,7 +144,7 @@ namespace HOI3_Editor
             this.pictech = new System.Windows.Forms.PictureBox();
             this.piccompletion = new System.Windows.Forms.PictureBox();
             this.lsttech = new System.Windows.Forms.ListBox();
-            this.provincetab = new System.Windows.Forms.TabControl();
+            this.techtab = new System.Windows.Forms.TabControl();
             this.tableaders = new System.Windows.Forms.TabPage();
             this.gpbleaderstatistics = new System.Windows.Forms.GroupBox();
             this.lblstatleaderloyalty = new System.Windows.Forms.Label();
@@ -1311,7 +1311,7 @@ namespace HOI3_Editor
             this.tabtechnology.Controls.Add(this.pictech);
             this.tabtechnology.Controls.Add(this.piccompletion);
             this.tabtechnology.Controls.Add(this.lsttech);
-            this.tabtechnology.Controls.Add(this.provincetab);
+            this.tabtechnology.Controls.Add(this.techtab);
             this.tabtechnology.Location = new System.Drawing.Point(4, 22);
             this.tabtechnology.Name = "tabtechnology";
             this.tabtechnology.Padding = new System.Windows.Forms.Padding(3);
@@ -1600,16 +1600,16 @@ namespace HOI3_Editor
             this.lsttech.TabIndex = 1;
             this.lsttech.SelectedIndexChanged += new System.EventHandler(this.lsttech_SelectedIndexChanged);
             // 
-            // provincetab
+            // techtab
             // 
-            this.provincetab.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-            this.provincetab.Dock = System.Windows.Forms.DockStyle.Top;
-            this.provincetab.Location = new System.Drawing.Point(3, 3);
-            this.provincetab.Name = "provincetab";
-            this.provincetab.SelectedIndex = 0;
-            this.provincetab.Size = new System.Drawing.Size(870, 37);
-            this.provincetab.TabIndex = 0;
-            this.provincetab.SelectedIndexChanged += new System.EventHandler(this.provincetab_SelectedIndexChanged);
+            this.techtab.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            this.techtab.Dock = System.Windows.Forms.DockStyle.Top;
+            this.techtab.Location = new System.Drawing.Point(3, 3);
+            this.techtab.Name = "techtab";
+            this.techtab.SelectedIndex = 0;
+            this.techtab.Size = new System.Drawing.Size(870, 37);
+            this.techtab.TabIndex = 0;
+            this.techtab.SelectedIndexChanged += new System.EventHandler(this.techtab_SelectedIndexChanged);
             // 
             // tableaders
             // 

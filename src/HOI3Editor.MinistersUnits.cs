@@ -252,11 +252,11 @@ namespace HOI3_Editor
                         }
                         if (dgvMinisterPositions.Rows.Count > Int32.Parse(txtministernumpos.Text))
                         {
-                            addlinestodatagrid(ref ministerarray, dgvMinisterPositions, i + 1, dgvMinisterPositions.Rows.Count - Int32.Parse(txtministernumpos.Text), dgvMinisterPositionP, dgvMinisterPositionP2, 2, Int32.Parse(txtministernumpos.Text));
+                            addlinesfromdatagrid(ref ministerarray, dgvMinisterPositions, i + 1, dgvMinisterPositions.Rows.Count - Int32.Parse(txtministernumpos.Text), dgvMinisterPositionP, dgvMinisterPositionP2, 2, Int32.Parse(txtministernumpos.Text));
                         }
                         if (dgvMinisterPositions.Rows.Count <= Int32.Parse(txtministernumpos.Text))
                         {
-                            samelinestodatagrid(ref ministerarray, dgvMinisterPositions, i + 1, dgvMinisterPositionP, dgvMinisterPositionP2, 2);
+                            samelinesfromdatagrid(ref ministerarray, dgvMinisterPositions, i + 1, dgvMinisterPositionP, dgvMinisterPositionP2, 2);
                         }
                         break;
                 }
@@ -280,7 +280,7 @@ namespace HOI3_Editor
         /// Overwrites one line per grid row in place, starting at start, and leaves the depth
         /// column unchanged. The spaces parameter is not read here.
         /// </summary>
-        private void samelinestodatagrid(ref String[,] array, DataGridView data, Int32 start, DataGridViewColumn col1, DataGridViewColumn col2,Int32 spaces)
+        private void samelinesfromdatagrid(ref String[,] array, DataGridView data, Int32 start, DataGridViewColumn col1, DataGridViewColumn col2,Int32 spaces)
         {
             for (int i = start; i < start+data.Rows.Count; i++)
             {
@@ -295,7 +295,7 @@ namespace HOI3_Editor
         /// down. originalvalue is the number of position lines the file had, so the old lines after
         /// them are read from array index i - rows + originalvalue.
         /// </summary>
-        private void addlinestodatagrid(ref String[,] array, DataGridView data, Int32 start, Int32 howMuchtoAdd, DataGridViewColumn col1, DataGridViewColumn col2, Int32 spaces, Int32 originalvalue)
+        private void addlinesfromdatagrid(ref String[,] array, DataGridView data, Int32 start, Int32 howMuchtoAdd, DataGridViewColumn col1, DataGridViewColumn col2, Int32 spaces, Int32 originalvalue)
         {
             // Each row has three columns, and for a two-dimensional array Rank + 1 is 3. For
             // example, 100 lines with 2 added gives a 102-by-3 array.

@@ -47,7 +47,7 @@ namespace HOI3_Editor
             foreach (DataGridView dgv in new DataGridView[] { dgvProvinces, dgvtechresearch, dgvleaders, dgvministers, dgvMinisterPositions })
             { dgv.Rows.Clear(); }
 
-            foreach (Array arr in new Array[] { dgvprovincearray, techarray, leaderarray, ministerarray, unitarray, positionarray })
+            foreach (Array arr in new Array[] { provincearray, techarray, leaderarray, ministerarray, unitarray, positionarray })
             {
                 if (arr != null) { System.Array.Clear(arr, 0, arr.Length); }
             }
@@ -60,7 +60,7 @@ namespace HOI3_Editor
             lstcountryministers.Items.Clear();
             lstunits.Items.Clear();
 
-            provincetab.TabPages.Clear();
+            techtab.TabPages.Clear();
             trvprovinces.Nodes.Clear();
         }
         
@@ -263,14 +263,14 @@ namespace HOI3_Editor
                             vtemp = getfilelength(fil);
 
                             txtloadedprovince.Text = fil;
-                            dgvprovincearray = new string[vtemp, 3];
-                            sortfile(fil, ref dgvprovincearray);
+                            provincearray = new string[vtemp, 3];
+                            sortfile(fil, ref provincearray);
                             // Definition and position lookups happen before the fields are filled.
                             // clearprovincefield above has already reset every box, so only values
                             // found in the files show.
                             provincedefinition(dgvProvinces.Rows[e.RowIndex].Cells[dgvprovinceid.Index].Value.ToString());
                             provincepositions(dgvProvinces.Rows[e.RowIndex].Cells[dgvprovinceid.Index].Value.ToString());
-                            fillprovincefields(dgvprovincearray, vtemp);
+                            fillprovincefields(provincearray, vtemp);
                             vtemp = 1;
                             break;
                         }
@@ -553,9 +553,9 @@ namespace HOI3_Editor
                                     provinceinfo.metal, provinceinfo.energy, provinceinfo.oil, provinceinfo.rare, provinceinfo.manpower, provinceinfo.leadership };
 
             vtemp = 0;
-            for (int i = 0; i < dgvprovincearray.Length / 3; i++)
+            for (int i = 0; i < provincearray.Length / 3; i++)
             {
-                reader = dgvprovincearray[i, 0];
+                reader = provincearray[i, 0];
                 if (filetype.Contains(reader))
                 {
                     for (int j = 0; j < filetype.Length; j++)
@@ -566,13 +566,13 @@ namespace HOI3_Editor
                             // filled: overwrite. Present before and now empty: remove the line.
                             // Absent and still empty: leave it.
                             if (provincebool[j] == true && txtbox[j].Text != "")
-                            { dgvprovincearray[i, 1] = " " + txtbox[j].Text; break; }
+                            { provincearray[i, 1] = " " + txtbox[j].Text; break; }
                             else if (provincebool[j] == false && txtbox[j].Text == "")
                             { break; }
                             else if (provincebool[j] == true && txtbox[j].Text=="")
                             {
                                 //move all values down one and minus one from the array lenght
-                                erasedata(ref dgvprovincearray, i, 1);
+                                erasedata(ref provincearray, i, 1);
                                 // erasedata removes row i, so i is stepped back to examine the row
                                 // that moved into its place.
                                 i--;
@@ -586,29 +586,29 @@ namespace HOI3_Editor
                 // the current row but not past the file's end or into its first dated block.
                 if (provincebool[vtemp] == false && txtbox[vtemp].Text != "")
                 {
-                    int at = Math.Min(i + 3, dgvprovincearray.Length / 3);
+                    int at = Math.Min(i + 3, provincearray.Length / 3);
                     for (int row = 0; row < at; row++)
-                    { if (dgvprovincearray[row, 1].Trim().StartsWith("{")) { at = row; } }
-                    addline(ref dgvprovincearray, at, filetype[vtemp], txtbox[vtemp].Text);
+                    { if (provincearray[row, 1].Trim().StartsWith("{")) { at = row; } }
+                    addline(ref provincearray, at, filetype[vtemp], txtbox[vtemp].Text);
                     provincebool[vtemp] = true;
                 }
                 if (vtemp < (filetype.Length - 1))
                 { vtemp++; }
                 //only saves controller and owners no ones with prefixes
-                if (dgvprovincearray[i, 2] == "0")
+                if (provincearray[i, 2] == "0")
                 {
                     switch (reader)
                     {
                         case "owner =":
-                            dgvprovincearray[i, 1] = " " + cmbowner.Text;
+                            provincearray[i, 1] = " " + cmbowner.Text;
                             break;
                         case "controller =":
-                            dgvprovincearray[i, 1] = " " + cmbcontroller.Text;
+                            provincearray[i, 1] = " " + cmbcontroller.Text;
                             break;
                     }
                 }
             }
-            saveData(dgvprovincearray, txtloadedprovince.Text, true);
+            saveData(provincearray, txtloadedprovince.Text, true);
 
         }
         private void saveprovincepositions()
@@ -835,10 +835,10 @@ namespace HOI3_Editor
                 // files back by cutting their names the same way.
                 xtemp = xtemp.Remove(xtemp.IndexOf('.'));
                 xtemp = xtemp.Trim('_');
-                provincetab.TabPages.Add(xtemp);
+                techtab.TabPages.Add(xtemp);
             }
         }
-        private void provincetab_SelectedIndexChanged(object sender, EventArgs e)
+        private void techtab_SelectedIndexChanged(object sender, EventArgs e)
         {
             lsttech.Items.Clear();
             if (techarray != null)

@@ -247,13 +247,13 @@ namespace HOI3_Editor
                         {
                             case -1:
                                 erasedata(ref techarray, loop+1, (int.Parse(txtintialbonus.Text) - dgvtechresearch.Rows.Count));
-                                samelinestodatagrid(ref techarray, dgvtechresearch, loop+1, dgvreserachtechname, dgvtechresearchbonus, 2);
+                                samelinesfromdatagrid(ref techarray, dgvtechresearch, loop+1, dgvreserachtechname, dgvtechresearchbonus, 2);
                                 break;
                             case 0:
-                                samelinestodatagrid(ref techarray, dgvtechresearch, loop+1, dgvreserachtechname, dgvtechresearchbonus, 2);
+                                samelinesfromdatagrid(ref techarray, dgvtechresearch, loop+1, dgvreserachtechname, dgvtechresearchbonus, 2);
                                 break;
                             case 1:
-                                addlinestodatagrid(ref techarray, dgvtechresearch, loop+1, (dgvtechresearch.Rows.Count - int.Parse(txtintialbonus.Text)), dgvreserachtechname, dgvtechresearchbonus, 2, int.Parse(txtintialbonus.Text));
+                                addlinesfromdatagrid(ref techarray, dgvtechresearch, loop+1, (dgvtechresearch.Rows.Count - int.Parse(txtintialbonus.Text)), dgvreserachtechname, dgvtechresearchbonus, 2, int.Parse(txtintialbonus.Text));
                                 break;
                         }
                         break;
@@ -262,12 +262,11 @@ namespace HOI3_Editor
                     break;
             }
             // The file written is the technology file whose name gives the selected tab's caption.
-            string[] filelist = Directory.GetFiles(pathinfo.technology);
-            foreach (string temp in filelist)
+            foreach (string file in Directory.GetFiles(pathinfo.technology))
             {
-                if (Path.GetFileName(temp).Remove(Path.GetFileName(temp).IndexOf('.')).Trim('_') == provincetab.SelectedTab.Text)
+                if (Path.GetFileName(file).Remove(Path.GetFileName(file).IndexOf('.')).Trim('_') == techtab.SelectedTab.Text)
                 {
-                    saveData(techarray, temp, true);
+                    saveData(techarray, file, true);
                     lsttech.Items[lsttech.SelectedIndex] = txtselectedtech.Text;
                     break;
                 }

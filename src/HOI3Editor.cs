@@ -23,7 +23,7 @@ namespace HOI3_Editor
 		/// </summary>
 		private System.Windows.Forms.TabControl Tab;
 		private System.Windows.Forms.TabPage tabtechnology;
-		private System.Windows.Forms.TabControl provincetab;
+		private System.Windows.Forms.TabControl techtab;
 		private System.Windows.Forms.ListBox lsttech;
 		private System.Windows.Forms.ComboBox cmboncompletion;
 		private System.Windows.Forms.Label lbloncompletion;
@@ -380,7 +380,7 @@ namespace HOI3_Editor
 		/// it is built throws NullReferenceException. Growing a table means allocating a new array
 		/// and copying the rows.
 		/// </summary>
-		private string[,] dgvprovincearray;
+		private string[,] provincearray;
 		private string[,] techarray;
 		private string[,] leaderarray;
 		private string[,] ministerarray;

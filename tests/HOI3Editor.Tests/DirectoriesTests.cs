@@ -82,7 +82,7 @@ namespace HOI3Editor.Tests
                     Application.DoEvents();
                     Assert.Equal("Hamburg", editor.Text("txtprovname").Text);
 
-                    Assert.Equal(new[] { "armour_tech", "infantry_tech" }, editor.Get<TabControl>("provincetab").TabPages.Cast<TabPage>().Select(t => t.Text).OrderBy(t => t));
+                    Assert.Equal(new[] { "armour_tech", "infantry_tech" }, editor.Get<TabControl>("techtab").TabPages.Cast<TabPage>().Select(t => t.Text).OrderBy(t => t));
                     Assert.Equal(new[] { "FRA", "GER" }, editor.List("lstcountryministers").Items.Cast<string>().OrderBy(t => t));
                     Assert.Equal(new[] { "destroyer", "infantry_brigade", "interceptor" }, editor.List("lstunits").Items.Cast<string>().OrderBy(t => t));
                     editor.List("lstleadercountries").SelectedItem = "GER";

@@ -29,7 +29,7 @@ namespace HOI3Editor.Tests
                 DataGridViewRow berlin = provinces.Rows[editor.RowOf("dgvProvinces", 0, "1")];
                 Assert.Equal(new object[] { 1, "Berlin", "GER", 8, 5.00m, 12.00m, 1.00m, 0.00m }, berlin.Cells.Cast<DataGridViewCell>().Select(c => c.Value));
 
-                Assert.Equal(new[] { "armour_tech", "infantry_tech" }, editor.Get<TabControl>("provincetab").TabPages.Cast<TabPage>().Select(t => t.Text).OrderBy(t => t));
+                Assert.Equal(new[] { "armour_tech", "infantry_tech" }, editor.Get<TabControl>("techtab").TabPages.Cast<TabPage>().Select(t => t.Text).OrderBy(t => t));
                 Assert.Equal(new[] { "FRA", "GER" }, editor.List("lstleadercountries").Items.Cast<string>().OrderBy(t => t));
                 Assert.Equal(new[] { "FRA", "GER" }, editor.List("lstcountryministers").Items.Cast<string>().OrderBy(t => t));
                 Assert.Equal(new[] { "destroyer", "infantry_brigade", "interceptor" }, editor.List("lstunits").Items.Cast<string>().OrderBy(t => t));

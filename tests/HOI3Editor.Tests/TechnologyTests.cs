@@ -21,7 +21,7 @@ namespace HOI3Editor.Tests
             using (Editor editor = new Editor())
             {
                 editor.Get<TabControl>("Tab").SelectedTab = editor.Get<TabPage>("tabtechnology");
-                TabControl tabs = editor.Get<TabControl>("provincetab");
+                TabControl tabs = editor.Get<TabControl>("techtab");
                 tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(t => t.Text != "infantry_tech");
                 tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(t => t.Text == "infantry_tech");
                 Application.DoEvents();
