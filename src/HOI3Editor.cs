@@ -392,13 +392,12 @@ namespace HOI3_Editor
 		/// </summary>
 		public static string[,] positionarray;
 		/// <summary>
-		/// Shared static reference. It is null until some code assigns it, so readers must not
-		/// dereference it earlier.
+		/// Shared static. Its folders are null until checkpaths sets them.
 		/// </summary>
 		public static Pathdirectories pathinfo;
 		/// <summary>
-		/// Shared static like the fields around it. Every reader sees the same object, so a change
-		/// made through one path is visible to all others.
+		/// Shared static like the fields around it. clearprovincefield resets its flags for each
+		/// province.
 		/// </summary>
 		public static Provincefields provinceinfo;
 		/// <summary>
